@@ -1,0 +1,8 @@
+using Newtonsoft.Json;
+
+namespace DortaTra.Utility
+{
+    public partial class DateTimeConverter : JsonConverter
+    {
+    }
+}

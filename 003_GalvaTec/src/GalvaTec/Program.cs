@@ -1,0 +1,11 @@
+using System.Data.OleDb;
+using Microsoft.Extensions.Hosting;
+using Microsoft.Extensions.DependencyInjection;
+using Microsoft.Extensions.Configuration;
+
+namespace GalvaTec
+{
+    public partial class Program
+    {
+    }
+}

@@ -1,0 +1,79 @@
+/*
+ * Attaches a text label to enum members through StringValueAttribute and converts both ways by
+ * reflection. GetStringValue finds the field named by an enum value and returns its label.
+ * GetEnumFromAttribute scans the fields of T for the first whose first attribute argument equals
+ * the text, then parses that field's name back into T.
+ */
+using System;
+using System.Linq;
+using System.Reflection;
+
+namespace HR.BO.Common
+{
+    public class StringValueAttribute : Attribute
+    {
+        private string _value;
+
+        public StringValueAttribute(string value)
+        {
+            _value = value;
+        }
+
+        public string Value
+        {
+            get { return _value; }
+        }
+
+        /// <summary>
+        /// If a value has no named field, or its field lacks StringValueAttribute, fieldInfo or
+        /// attrib is null and the lookup throws NullReferenceException.
+        /// </summary>
+        public static string GetStringValue(Enum value)
+        {
+            // Get the type
+            Type type = value.GetType();
+
+            // Get fieldinfo for this type
+            System.Reflection.FieldInfo fieldInfo = type.GetRuntimeField(value.ToString());
+
+            // Get the stringvalue attribute
+            StringValueAttribute attrib = fieldInfo.GetCustomAttributes(
+                typeof(StringValueAttribute), false).FirstOrDefault() as StringValueAttribute;
+
+            return attrib.Value;
+        }
+
+        /// <summary>
+        /// Execute method GetEnumFromAttribute using Enum.
+        /// </summary>
+        /// <param name="attributeName"></param>
+        public static T GetEnumFromAttribute<T>(string attributeName)
+        {
+            System.Reflection.FieldInfo match = null;
+            Type t = typeof(T);
+            foreach (System.Reflection.FieldInfo field in t.GetRuntimeFields())
+            {
+                // Uses the first attribute of any type on the field, not only
+                // StringValueAttribute, and takes that attribute's first constructor argument.
+                int cnt = field.CustomAttributes.Count();
+                if (cnt > 0)
+                {
+                    var a = field.CustomAttributes.FirstOrDefault().ConstructorArguments;
+                    var val = a.FirstOrDefault().Value as string;
+                    // The match is ordinal and case-sensitive. If the first argument is missing or
+                    // not a string, val is null and Equals throws.
+                    if (val.Equals(attributeName))
+                    {
+                        match = field;
+                        // The first matching field wins, so a duplicate label resolves to the
+                        // earlier field.
+                        break;
+                    }
+                }
+            }
+            // If no field matched, match is still null and reading Name throws
+            // NullReferenceException.
+            return (T)Enum.Parse(typeof(T), match.Name);
+        }
+    }
+}

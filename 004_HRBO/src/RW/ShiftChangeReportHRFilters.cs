@@ -1,0 +1,29 @@
+using HR.BO.Common;
+using System;
+using System.Collections.Generic;
+using static HR.BO.Common.AppModules;
+
+namespace HR.BO.RW
+{
+    /// <summary>
+    /// HR shift change report filters by date range and workflow status.
+    /// </summary>
+    public class ShiftChangeReportHRFilters
+    {
+        /// <summary>
+        /// A null bound leaves that end of the range open.
+        /// </summary>
+        public DateTime? FromDt { get; set; }
+        public DateTime? ToDt { get; set; }
+        public WF_Action AppStatus { get; set; }
+        /// <summary>
+        /// Stays null until assigned; the lists below start empty.
+        /// </summary>
+        public List<int> RptDataSetMastIds { get; set; }
+        public List<SalaryReportFields> SalaryReportFields { get; set; } = new List<SalaryReportFields>();
+        public ExtraFilterCondition ExtraFilterCondition { get; set; } = new ExtraFilterCondition();
+        public ReportInfo ReportInfo { get; set; } = new ReportInfo();
+        public StandardFilters StandardFilters { get; set; } = new StandardFilters();
+        public HRUserType ReportFor { get; set; }
+    }
+}
