@@ -24,7 +24,7 @@ namespace DBConnectorLib
                 // One file per day, e.g. 05032024.err for 5 March 2024.
                 string ErrorFileName = string.Format("{0:ddMMyyyy}", DateTime.Now) + ".err";
 
-                string FilePath = Path.Combine(filePath, errorDir + "\\");
+                string FilePath = Path.Combine(filePath, errorDir);
                 string ErrFile = Path.Combine(FilePath, ErrorFileName);
 
                 // Directory create - if not exists
