@@ -1,6 +1,6 @@
 using System;
 using HR.BO.Common;
-using HR.BO.Common.AppModules;
+using static HR.BO.Common.AppModules;
 using HR.BO.WF;
 using System.Collections.Generic;
 using static HR.BO.Common.Constants;

@@ -1,4 +1,4 @@
-using AppModules;
+using static HR.BO.Common.AppModules;
 using System.Collections.Generic;
 using HR.BO.QAS;
 using HR.BO.WF;

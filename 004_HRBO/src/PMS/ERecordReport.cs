@@ -1,3 +1,4 @@
+using HR.BO.Common;
 using System;
 using System.Collections.Generic;
 

@@ -3,7 +3,7 @@ using System.Collections.Generic;
 using HR.BO.Common;
 using HR.BO.WF;
 using static HR.BO.Common.AppModules;
-using static HR.BO.OB.ApplicantInfo;
+using static HR.BO.Common.ApplicantInfo;
 using static HR.BO.WF.External_ActionBy;
 
 namespace HR.BO.PMS

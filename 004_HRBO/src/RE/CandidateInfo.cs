@@ -1,4 +1,5 @@
-using HR.BO.Common.AppModules;
+using static HR.BO.Common.AppModules;
+using HR.BO.Common;
 using HR.BO.OB;
 using HR.BO.SelfService;
 using System;
@@ -55,7 +56,7 @@ namespace HR.BO.RE
         /// </summary>
         public List<Skills> lstskills { get; set; } = new List<Skills>();
         public List<Qualifications> lstQualifications { get; set; } = new List<Qualifications>();
-        public List<EmpCustomField> additionalCustomFields { get; set; } = new List<EmpCustomField>();
+        public List<OB.EmpCustomField> additionalCustomFields { get; set; } = new List<OB.EmpCustomField>();
         public PersonalDetail personalDetail { get; set; }
         public EmpInfo contactDetail { get; set; }
         public bool IsOfferDeclined { get; set; }

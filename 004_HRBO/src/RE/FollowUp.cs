@@ -1,4 +1,4 @@
-using HR.BO.Common.AppModules;
+using static HR.BO.Common.AppModules;
 using System;
 
 namespace HR.BO.RE

@@ -1,4 +1,4 @@
-using HR.BO.Common.AppModules;
+using static HR.BO.Common.AppModules;
 
 namespace HR.BO.RE
 {

@@ -1,7 +1,7 @@
 using System;
 using System.Collections.Generic;
 using HR.BO.Common;
-using HR.BO.Common.AppModules;
+using static HR.BO.Common.AppModules;
 
 namespace HR.BO.RW
 {

@@ -1,5 +1,5 @@
 using HR.BO.Common;
-using HR.BO.Common.AppModules;
+using static HR.BO.Common.AppModules;
 using System.Collections.Generic;
 using System.Data.Common;
 
