@@ -25,7 +25,7 @@ using Microsoft.VisualBasic;
 
 namespace GalvaTec
 {
-    public class AttenSwipeServiceWorker : BackgroundService
+    public partial class AttenSwipeServiceWorker : BackgroundService
     {
         private System.Timers.Timer timer;        
 
@@ -57,7 +57,7 @@ namespace GalvaTec
             // The client key is expected as "<mackey>@<rest>". Only the part before the first '@'
             // is compared with the key generated on this machine. A key without '@' counts as
             // missing.
-            if (Convert.ToString(configuration["KeyInfo:ClientKey"]) != string.Empty && Convert.ToString(configuration["KeyInfo:ClientKey"]).Split("@").Length > 1)
+            if (Convert.ToString(configuration["KeyInfo:ClientKey"] ?? "") != string.Empty && Convert.ToString(configuration["KeyInfo:ClientKey"]).Split("@").Length > 1)
             {
                 string clientKeyFromConfig = (Convert.ToString(Configuration["KeyInfo:ClientKey"]) ?? "").Trim().Split("@")[0].ToString();
 
@@ -513,7 +513,7 @@ namespace GalvaTec
                             // Swipes are pulled only when the setup service marks this
                             // installation as a Client. Any other type is logged as a missing
                             // configuration.
-                            if (swipeApiOutput != null && swipeApiOutput.SwipeApiServiceType == Swipe_ApiService.SwipeApiService_Type.Client)
+                            if (swipeApiOutput != null && swipeApiOutput.SwipeApiServiceType == Swipe_ApiService.SwipeApiService_Type.ClientApi)
                             {
                                 api_SetupOutputInfo = swipeApiOutput.LstApi_Setup;
 

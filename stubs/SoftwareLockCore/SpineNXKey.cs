@@ -1,5 +1,5 @@
 // Stand-in for the machine-key library (SoftwareLockCore), which cannot be had here.
-// GenerateKey derives a key from the client key and this machine's identity, so a key made
+// GenerateKey derives a key from this machine's identity and the client key (which may be empty), so a key made
 // on one machine does not match on another; it holds no list of keys and makes no licence.
 using System;
 using System.IO;
@@ -12,9 +12,8 @@ namespace SoftwareLockCore
     {
         public string GenerateKey(string clientKey)
         {
-            if (string.IsNullOrWhiteSpace(clientKey)) return string.Empty;
             string machineId = File.Exists("/etc/machine-id") ? File.ReadAllText("/etc/machine-id").Trim() : "";
-            string identity = Environment.MachineName + "|" + machineId + "|" + clientKey.Trim();
+            string identity = Environment.MachineName + "|" + machineId + "|" + (clientKey ?? "").Trim();
             using (var sha = SHA256.Create())
             {
                 return Convert.ToBase64String(sha.ComputeHash(Encoding.UTF8.GetBytes(identity)));

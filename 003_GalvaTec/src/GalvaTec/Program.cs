@@ -1,3 +1,4 @@
+using System;
 using System.Data.OleDb;
 using Microsoft.Extensions.Hosting;
 using Microsoft.Extensions.DependencyInjection;
@@ -7,5 +8,19 @@ namespace GalvaTec
 {
     public partial class Program
     {
+        public static void Main(string[] args)
+        {
+            CreateHostBuilder(args).Build().Run();
+        }
+
+        /// <summary>
+        /// Hosts the worker, as a Windows service where there is one; appsettings.json is read from
+        /// the program's own folder.
+        /// </summary>
+        public static IHostBuilder CreateHostBuilder(string[] args) =>
+            Host.CreateDefaultBuilder(args)
+                .UseContentRoot(AppContext.BaseDirectory)
+                .UseWindowsService()
+                .ConfigureServices(services => services.AddHostedService<AttenSwipeServiceWorker>());
     }
 }
