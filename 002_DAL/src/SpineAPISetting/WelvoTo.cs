@@ -235,34 +235,21 @@ namespace SpineAPISetting
     }
     #endregion
 
-    #region RegisterService
-    public class RegisterService : Form
-    {
-        #region[Declaration Function to check any SQl Service is exist or not]
-
-        public int serviceExists()
-        {
-            Process[] array;
-            array = Process.GetProcessesByName("SENoSetup");
-            if (array.Length > 0)
-            {
-                return 1;
-            }
-            return 0;
-        }
-        #endregion
-
-        protected override void Dispose(bool disposing)
-        {
-            OleDbConnection.ReleaseObjectPool();
-            base.Dispose(disposing);
-        }
-    }
-    #endregion
-
     #region Menu
     public class Menu : Form
     {
+        public Menu()
+        {
+            Text = "Menu";
+            ClientSize = new Size(260, 110);
+            Button btnServiceSetup = new Button { Text = "Service Setup", Location = new Point(30, 15), Size = new Size(200, 30) };
+            Button btnRegisterService = new Button { Text = "Register Service", Location = new Point(30, 60), Size = new Size(200, 30) };
+            btnServiceSetup.Click += (s, e) => new WelvoTo.ServiceSetup().Show(this);
+            btnRegisterService.Click += (s, e) => new RegisterService().Show(this);
+            Controls.Add(btnServiceSetup);
+            Controls.Add(btnRegisterService);
+        }
+
         protected override void Dispose(bool disposing)
         {
             OleDbConnection.ReleaseObjectPool();

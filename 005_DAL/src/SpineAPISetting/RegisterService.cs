@@ -77,7 +77,8 @@ namespace SpineAPISetting
                         info.Arguments = "create \"" + SERVICE_NAME + "\" binpath= \"" + sNGSwipeService + "\"";
                         proc.StartInfo = info;
 
-                        // Capture console output
+                        // Capture console output; redirection needs the process started without the shell
+                        proc.StartInfo.UseShellExecute = false;
                         proc.StartInfo.RedirectStandardOutput = true;
                         proc.StartInfo.RedirectStandardError = true;
 

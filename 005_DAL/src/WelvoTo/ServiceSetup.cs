@@ -229,9 +229,9 @@ namespace WelvoTo
                     // Only a stored value containing "@" is split, and element 1 of the split
                     // becomes the client key, e.g. "K1@abc" shows "abc"; otherwise the box stays
                     // empty.
-                    if (Convert.ToString(serviceAppSetup.KeyInfo.ClientKey) != string.Empty && Convert.ToString(serviceAppSetup.KeyInfo.ClientKey).Split("@").Length > 1)
+                    if (Convert.ToString(serviceAppSetup.KeyInfo.ClientKey) != string.Empty && Convert.ToString(serviceAppSetup.KeyInfo.ClientKey).Split('@').Length > 1)
                     {
-                        txtClientKey.Text = Convert.ToString(serviceAppSetup.KeyInfo.ClientKey ?? "").Trim().Split("@")[1].ToString();
+                        txtClientKey.Text = Convert.ToString(serviceAppSetup.KeyInfo.ClientKey ?? "").Trim().Split('@')[1].ToString();
                     }
                     var ServiceType = Microsoft.VisualBasic.Conversion.Val(serviceAppSetup.KeyInfo.ServiceType.ToString() ?? "");
                     // A stored type of 0 falls back to 1, the SQL D.B entry.
