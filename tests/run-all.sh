@@ -44,8 +44,11 @@ for proj in tests/*/*.csproj; do
     grep -q '<TargetFramework>net4' "$proj" && continue
     run_counted dotnet test "$proj" --no-build
 done
-# net48 test runs under mono go here, each as:
-#   run_counted mono <xunit console runner> <tests dll>
+# The configurator's net48 tests: xunit's console runner under Mono, with an X display for the
+# forms and MONO_IOMAP for the configurator's backslash paths.
+run_counted env MONO_IOMAP=all xvfb-run -a mono \
+    "${NUGET_PACKAGES:-$HOME/.nuget/packages}/xunit.runner.console/2.9.3/tools/net472/xunit.console.exe" \
+    tests/WelvoTo.Tests/bin/Debug/net48/WelvoTo.Tests.dll
 
 echo "$passed passed, $failed failed"
 [ "$status" -eq 0 ] && [ "$failed" -eq 0 ]
