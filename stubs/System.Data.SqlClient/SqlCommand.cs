@@ -5,16 +5,9 @@ using SqliteStandIn;
 
 namespace System.Data.SqlClient
 {
-    public sealed class SqlCommand : DbCommand
+    public sealed class SqlCommand : LinkCommand<SqlConnection, SqlTransaction, SqlParameterCollection, SqlDataReader>
     {
-        private string _commandText = "";
-        private readonly SqlParameterCollection _parameters = new SqlParameterCollection();
-
-        public SqlCommand()
-        {
-            CommandTimeout = 30;
-            CommandType = CommandType.Text;
-        }
+        public SqlCommand() : base(new SqlParameterCollection()) { }
 
         public SqlCommand(string cmdText) : this()
         {
@@ -31,84 +24,14 @@ namespace System.Data.SqlClient
             Transaction = transaction;
         }
 
-        public override string CommandText
-        {
-            get { return _commandText; }
-            set { _commandText = value ?? ""; }
-        }
-
-        public override int CommandTimeout { get; set; }
-        public override CommandType CommandType { get; set; }
-        public override bool DesignTimeVisible { get; set; }
-        public override UpdateRowSource UpdatedRowSource { get; set; }
-        public new SqlConnection Connection { get; set; }
-        public new SqlTransaction Transaction { get; set; }
-        public new SqlParameterCollection Parameters { get { return _parameters; } }
-
-        protected override DbConnection DbConnection
-        {
-            get { return Connection; }
-            set { Connection = (SqlConnection)value; }
-        }
-
-        protected override DbTransaction DbTransaction
-        {
-            get { return Transaction; }
-            set { Transaction = (SqlTransaction)value; }
-        }
-
-        protected override DbParameterCollection DbParameterCollection { get { return _parameters; } }
-
         protected override DbParameter CreateDbParameter()
         {
             return new SqlParameter();
         }
 
-        public override void Cancel() { }
-
-        public override void Prepare() { }
-
-        private DbCommand Build()
+        internal override SqlDataReader NewReader(DbDataReader inner, DbCommand command, CommandBehavior behavior)
         {
-            if (Connection == null)
-                throw new InvalidOperationException("The Connection property has not been initialized.");
-            return SqliteLink.Prepare(Connection.Inner, Transaction == null ? null : Transaction.Inner, CommandText, _parameters, CommandTimeout);
-        }
-
-        public override int ExecuteNonQuery()
-        {
-            using (DbCommand cmd = Build()) return cmd.ExecuteNonQuery();
-        }
-
-        public override object ExecuteScalar()
-        {
-            using (DbCommand cmd = Build()) return cmd.ExecuteScalar();
-        }
-
-        public new SqlDataReader ExecuteReader()
-        {
-            return ExecuteReader(CommandBehavior.Default);
-        }
-
-        public new SqlDataReader ExecuteReader(CommandBehavior behavior)
-        {
-            return (SqlDataReader)ExecuteDbDataReader(behavior);
-        }
-
-        protected override DbDataReader ExecuteDbDataReader(CommandBehavior behavior)
-        {
-            DbCommand cmd = Build();
-            try
-            {
-                // SQLite takes no KeyInfo or SchemaOnly; the reader below answers SchemaOnly itself.
-                const CommandBehavior passed = CommandBehavior.SequentialAccess | CommandBehavior.SingleResult | CommandBehavior.SingleRow;
-                return new SqlDataReader(cmd.ExecuteReader(behavior & passed), cmd, behavior, Connection);
-            }
-            catch
-            {
-                cmd.Dispose();
-                throw;
-            }
+            return new SqlDataReader(inner, command, behavior, Connection);
         }
     }
 }

@@ -1,32 +1,12 @@
 // Stand-in for System.Data.SqlClient.SqlTransaction (SQL Server): a SQLite transaction on the
 // connection that began it.
 using System.Data.Common;
+using SqliteStandIn;
 
 namespace System.Data.SqlClient
 {
-    public sealed class SqlTransaction : DbTransaction
+    public sealed class SqlTransaction : LinkTransaction<SqlConnection>
     {
-        private readonly SqlConnection _connection;
-
-        internal SqlTransaction(SqlConnection connection, DbTransaction inner)
-        {
-            _connection = connection;
-            Inner = inner;
-        }
-
-        internal DbTransaction Inner { get; private set; }
-        public new SqlConnection Connection { get { return _connection; } }
-        protected override DbConnection DbConnection { get { return _connection; } }
-        public override IsolationLevel IsolationLevel { get { return Inner.IsolationLevel; } }
-
-        public override void Commit() { Inner.Commit(); }
-
-        public override void Rollback() { Inner.Rollback(); }
-
-        protected override void Dispose(bool disposing)
-        {
-            if (disposing) Inner.Dispose();
-            base.Dispose(disposing);
-        }
+        internal SqlTransaction(SqlConnection connection, DbTransaction inner) : base(connection, inner) { }
     }
 }

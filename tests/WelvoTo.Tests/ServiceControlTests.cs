@@ -13,7 +13,7 @@ namespace WelvoTo.Tests
         private static string Register(Scratch scratch)
         {
             string program = Path.Combine(scratch.Dir, "service.sh");
-            File.WriteAllText(program, "#!/bin/sh\nsleep 60\n");
+            File.WriteAllText(program, "#!/bin/sh\nexec sleep 60\n");
             System.Diagnostics.Process.Start("chmod", "+x " + program).WaitForExit();
             string stateFile = Path.Combine(scratch.Dir, "services.txt");
             Environment.SetEnvironmentVariable("SC_STATE_FILE", stateFile);
