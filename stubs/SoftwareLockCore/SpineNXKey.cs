@@ -1,6 +1,7 @@
 // Stand-in for the machine-key library (SoftwareLockCore), which cannot be had here.
-// GenerateKey derives a key from this machine's identity and the client key (which may be empty), so a key made
-// on one machine does not match on another; it holds no list of keys and makes no licence.
+// GenerateKey derives a key from this machine's identity and the client key (which may be
+// empty), so a key made on one machine does not match on another; it holds no list of keys and
+// makes no licence.
 using System;
 using System.IO;
 using System.Security.Cryptography;
