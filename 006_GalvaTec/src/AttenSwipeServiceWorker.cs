@@ -95,12 +95,12 @@ namespace GalvaTec
             {
                 double intervalVal = 0;
 
-                // A delay below 1 is read as tenths of a minute counted as 10-second steps, so 0.5
-                // gives 0.5 * 10 * 1000 = 5000 ms. A value of 1 or more is read as minutes, so 2
+                // A delay below 1 counts its tenths as 10-second steps, so 0.3 gives
+                // 0.3 * 100 * 1000 = 30000 ms. A value of 1 or more is read as minutes, so 2
                 // gives 2 * 60 * 1000 = 120000 ms.
                 if (Conversion.Val(Convert.ToString(configuration["ServiceInfo:ExecutionDelay"]) ?? "") < 1)
                 {
-                    intervalVal = Conversion.Val(Convert.ToString(configuration["ServiceInfo:ExecutionDelay"]) ?? "") * 10 * 1000;
+                    intervalVal = Conversion.Val(Convert.ToString(configuration["ServiceInfo:ExecutionDelay"]) ?? "") * 100 * 1000;
                 }
                 else
                 {
@@ -592,9 +592,9 @@ namespace GalvaTec
                         } else
                         {
                             string apisetupEr = "";
-                            if (tokenResult != null)
+                            if (apiReturnResult != null)
                             {
-                                apisetupEr = tokenResult.Msg;
+                                apisetupEr = apiReturnResult.Msg;
                             }
                             else
                             {

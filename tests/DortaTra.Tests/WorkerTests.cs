@@ -107,7 +107,7 @@ namespace DortaTra.Tests
         }
 
         [Fact]
-        public void ApiRun_MapsClientSwipesIntoAttenInfoAndUploadsThem()
+        public void ApiRun_MapsClientSwipesIntoAttenInfoAndUploadsThemOnce()
         {
             using var standIn = new StandIn();
             using var client = new ClientApi(new JArray(
@@ -161,6 +161,13 @@ namespace DortaTra.Tests
             Assert.Equal(2, saved.Count);
             Assert.Equal(new DateTime(2026, 3, 5, 9, 15, 0), (DateTime)saved[0]["EntryDateTime"]);
             Assert.Equal(new DateTime(2026, 3, 5, 9, 20, 0), (DateTime)saved[1]["EntryDateTime"]);
+
+            // The next run is handed the same swipes: AttenInfo keeps them once and nothing is sent again.
+            Assert.True(worker.StartProcess_API());
+            Assert.True(worker.StartProcess_DB());
+            Assert.Contains("0 Record(s) added into AttenInfo", Log());
+            Assert.Equal(2, Query(db, "SELECT rowid FROM AttenInfo").Count);
+            Assert.Equal(2, standIn.SavedSwipes().Count());
         }
 
         [Fact]

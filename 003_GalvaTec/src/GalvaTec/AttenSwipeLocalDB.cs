@@ -107,7 +107,8 @@ namespace GalvaTec
         }
 
         /// <summary>
-        /// Inserts the swipes into AttenInfo in one transaction; count is the number of rows added.
+        /// Inserts the swipes that AttenInfo does not hold yet in one transaction; count is the
+        /// number of rows added.
         /// </summary>
         public bool SaveAttenData(List<AttenSwipes_API> lstAtten, ref int count)
         {
@@ -119,6 +120,29 @@ namespace GalvaTec
 
                 foreach (var atten in lstAtten)
                 {
+                    // A swipe is held already when it has the same Emp_T_Code (or TicketNo when the
+                    // code is empty), In_Out and EntryDateTime, the rule the worker applies within
+                    // one response.
+                    OleDbCommand findCmd = null;
+                    DBCommon.GetCommand(ref findCmd);
+                    string keyColumn = "Emp_T_Code";
+                    if (string.IsNullOrWhiteSpace(atten.Emp_T_Code))
+                    {
+                        keyColumn = "TicketNo";
+                        findCmd.Parameters.Add("@TicketNo", OleDbType.Integer).Value = atten.TicketNo;
+                    }
+                    else
+                    {
+                        findCmd.Parameters.Add("@Emp_T_Code", OleDbType.VarChar).Value = atten.Emp_T_Code;
+                    }
+                    findCmd.Parameters.Add("@In_Out", OleDbType.VarChar).Value = atten.In_Out ?? "";
+                    findCmd.Parameters.Add("@EntryDateTime", OleDbType.DBTimeStamp).Value = atten.EntryDateTime;
+
+                    if (Convert.ToInt32(db.ExecScalarTrans("SELECT COUNT(*) FROM AttenInfo WHERE " + keyColumn + " = ? AND COALESCE(In_Out, '') = ? AND EntryDateTime = ?", findCmd.Parameters)) > 0)
+                    {
+                        continue;
+                    }
+
                     OleDbCommand cmd = null;
                     DBCommon.GetCommand(ref cmd);
                     cmd.Parameters.Add("@emp_code", OleDbType.Integer).Value = atten.emp_code;
