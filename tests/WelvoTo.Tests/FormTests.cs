@@ -1,4 +1,9 @@
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using Newtonsoft.Json;
 using SpineAPISetting;
 using Xunit;
 
@@ -51,6 +56,58 @@ namespace WelvoTo.Tests
                 string db = scratch.Database("CREATE TABLE t (x INT)");
                 Assert.True(form.CheckConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + db + ";User Id=admin; Password=;"));
                 Assert.False(form.CheckConnection(""));
+            }
+        }
+
+        [Fact]
+        public void Save_RefusesBlankQueryAndBadDatabase_ThenSavesListsLoadsEditsAndDeletesASource()
+        {
+            using (var scratch = new Scratch())
+            using (var boxes = new MessageBoxes())
+            using (var form = new APISetting())
+            {
+                string db = scratch.Database("CREATE TABLE t (x INT)");
+                form.Show();
+                Control Find(string name) => form.Controls.Find(name, true)[0];
+                void Click(string name) => ((Button)Find(name)).PerformClick();
+                List<global::DAL.ApiJson> Saved() => JsonConvert.DeserializeObject<List<global::DAL.ApiJson>>(File.ReadAllText(global::DAL.SpineGlobal.CreateOutPutFile()));
+                var grid = (DataGridView)Find("dgvSources");
+
+                ((ComboBox)Find("cboDbType")).SelectedIndex = 1;
+                Find("txtServer").Text = "dbserver";
+                Find("txtDatabase").Text = Path.Combine(scratch.Dir, "missing", "x.db");
+                Find("txtUserId").Text = "sa";
+                Find("txtPassword").Text = "pw";
+                Find("txtUpdateQuery").Text = "UPDATE t SET x = ? WHERE rowid = ?";
+                Click("btnSave");
+                Assert.Equal("Select Query Cannot be blank", boxes.Texts.Last());
+                Find("txtSelectQuery").Text = "SELECT x FROM t";
+                Click("btnSave");
+                Assert.StartsWith("Cannot Connect", boxes.Texts.Last());
+                Assert.False(File.Exists(global::DAL.SpineGlobal.CreateOutPutFile()));
+
+                Find("txtDatabase").Text = db;
+                Click("btnSave");
+                var source = Assert.Single(Saved());
+                Assert.Equal("Provider=SQLOLEDB.1;Data Source=dbserver;Password=pw;User ID=sa;Initial Catalog=" + db, global::DAL.SpineGlobal.ServerDecodeData(source.Provider));
+                Assert.DoesNotContain("\"pw\"", File.ReadAllText(global::DAL.SpineGlobal.CreateOutPutFile()));
+                Assert.Equal("1", source.ActiveStatus);
+                Assert.Equal(1, grid.Rows.Count);
+
+                Click("btnNew");
+                Assert.Equal("", Find("txtPassword").Text);
+                typeof(DataGridView).GetMethod("OnCellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(grid, new object[] { new DataGridViewCellEventArgs(0, 0) });
+                Assert.Equal("pw", Find("txtPassword").Text);
+                Assert.Equal(db, Find("txtDatabase").Text);
+                Find("txtTenantId").Text = "T9";
+                Click("btnSave");
+                Assert.Equal(source.UniqueKey, Assert.Single(Saved()).UniqueKey);
+                Assert.Equal("T9", Saved()[0].TenantID);
+
+                Click("btnDelete");
+                Assert.Contains("Delete the selected Data Source?", boxes.Texts);
+                Assert.Empty(Saved());
+                Assert.Equal(0, grid.Rows.Count);
             }
         }
 

@@ -1,5 +1,9 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using Xunit;
 
@@ -38,6 +42,34 @@ namespace WelvoTo.Tests
         {
             Directory.SetCurrentDirectory(_previous);
             Directory.Delete(Dir, true);
+        }
+    }
+
+    /// <summary>
+    /// Answers every message box that the code under test shows (Yes, which also closes an OK
+    /// box) and keeps its text. Mono's message box keeps the text in a private field.
+    /// </summary>
+    public sealed class MessageBoxes : IDisposable
+    {
+        public readonly List<string> Texts = new List<string>();
+        private readonly Timer _timer = new Timer { Interval = 50 };
+
+        public MessageBoxes()
+        {
+            _timer.Tick += (s, e) =>
+            {
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
+                {
+                    Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                    box.DialogResult = DialogResult.Yes;
+                }
+            };
+            _timer.Start();
+        }
+
+        public void Dispose()
+        {
+            _timer.Dispose();
         }
     }
 }

@@ -17,12 +17,153 @@ namespace SpineAPISetting
 {
     #region APISetting
 
-    public class APISetting : Form
+    public partial class APISetting : Form
     {
         public List<string> drpcolumn = new List<string>();
         public string[] constry = new string[11];
         public System.Windows.Forms.Label label3;
-        
+
+        // The UniqueKey of the data source loaded into the fields; empty for a new one.
+        private string uniqueKey = string.Empty;
+
+        public APISetting()
+        {
+            InitializeComponent();
+        }
+
+        private void APISetting_Load(object sender, EventArgs e)
+        {
+            try
+            {
+                BindGrid();
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void btnTestConnection_Click(object sender, EventArgs e)
+        {
+            if (CheckConnection(ConnectionString()))
+            {
+                MessageBox.Show("Connection Successful", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+            }
+            else
+            {
+                MessageBox.Show("Connection Failed", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void btnNew_Click(object sender, EventArgs e)
+        {
+            EmptyFiled();
+        }
+
+        private void btnDelete_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (uniqueKey == string.Empty)
+                {
+                    MessageBox.Show("Select a Data Source to Delete", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                }
+                else if (MessageBox.Show("Delete the selected Data Source?", "Confirm", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
+                {
+                    new ApiJson { UniqueKey = uniqueKey }.DeleteData();
+                    EmptyFiled();
+                    BindGrid();
+                    MessageBox.Show("Data Source Deleted Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                }
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        private void dgvSources_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            try
+            {
+                if (e.RowIndex >= 0)
+                {
+                    ApiJson apiJson = new ApiJson { UniqueKey = ((ApiJson)dgvSources.Rows[e.RowIndex].DataBoundItem).UniqueKey }.EditFile();
+                    cboDbType.SelectedIndex = apiJson.UserDBtype == "1" ? 0 : 1;
+                    txtServer.Text = apiJson.Server;
+                    txtDatabase.Text = apiJson.Database;
+                    txtUserId.Text = apiJson.Username;
+                    txtPassword.Text = SpineGlobal.ServerDecodeData(apiJson.Password ?? "");
+                    chkActive.Checked = apiJson.ActiveStatus == "1";
+                    txtTenantId.Text = apiJson.TenantID;
+                    txtSelectQuery.Text = apiJson.SelectQuery;
+                    txtUpdateQuery.Text = apiJson.UpdateQuery;
+                    uniqueKey = apiJson.UniqueKey;
+                }
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        /// <summary>
+        /// "1" Access or "2" SQL, the values that ServerConectionStrings takes; "" when none is selected.
+        /// </summary>
+        private string DbType()
+        {
+            return cboDbType.SelectedIndex < 0 ? string.Empty : (cboDbType.SelectedIndex + 1).ToString();
+        }
+
+        private string ConnectionString()
+        {
+            return new SpineGlobal().ServerConectionStrings(txtServer.Text.Trim(), txtDatabase.Text.Trim(), txtUserId.Text.Trim(), txtPassword.Text, DbType(), "");
+        }
+
+        /// <summary>
+        /// Shows one message for the first blank required field; Database, User ID and Password
+        /// are required for SQL only.
+        /// </summary>
+        private bool ValidateData()
+        {
+            string Err = string.Empty;
+
+            if (DbType() == string.Empty)
+            {
+                Err = "Please Select Database Type";
+            }
+            else if (string.IsNullOrWhiteSpace(txtServer.Text))
+            {
+                Err = "Server Cannot be blank";
+            }
+            else if (DbType() == "2" && string.IsNullOrWhiteSpace(txtDatabase.Text))
+            {
+                Err = "Database Cannot be blank";
+            }
+            else if (DbType() == "2" && string.IsNullOrWhiteSpace(txtUserId.Text))
+            {
+                Err = "User ID Cannot be blank";
+            }
+            else if (DbType() == "2" && string.IsNullOrWhiteSpace(txtPassword.Text))
+            {
+                Err = "Password Cannot be blank";
+            }
+            else if (string.IsNullOrWhiteSpace(txtSelectQuery.Text))
+            {
+                Err = "Select Query Cannot be blank";
+            }
+            else if (string.IsNullOrWhiteSpace(txtUpdateQuery.Text))
+            {
+                Err = "Update Query Cannot be blank";
+            }
+
+            if (Err != string.Empty)
+            {
+                MessageBox.Show(Err, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+
+            return Err == string.Empty;
+        }
 
         public void splash()
         {
@@ -45,6 +186,16 @@ namespace SpineAPISetting
 
         protected void EmptyFiled()
         {
+            uniqueKey = string.Empty;
+            cboDbType.SelectedIndex = -1;
+            txtServer.Text = string.Empty;
+            txtDatabase.Text = string.Empty;
+            txtUserId.Text = string.Empty;
+            txtPassword.Text = string.Empty;
+            chkActive.Checked = true;
+            txtTenantId.Text = string.Empty;
+            txtSelectQuery.Text = string.Empty;
+            txtUpdateQuery.Text = string.Empty;
         }
         #endregion
         #region [Method For Get Column Datatype And Size ]
@@ -209,9 +360,75 @@ namespace SpineAPISetting
 
         #region[Method For Get Colum List in Grid ]
 
+        private void BindGrid()
+        {
+            dgvSources.AutoGenerateColumns = false;
+            dgvSources.DataSource = new ApiJson().jsonDataDiplay();
+        }
+
         #endregion
 
         #region[Method For Update in Configration File]
+
+        /// <summary>
+        /// Saves the fields as a new data source, or over the loaded one, once the connection
+        /// tests good; the connection string and the password are written encoded.
+        /// </summary>
+        private void btnSave_Click(object sender, EventArgs e)
+        {
+            try
+            {
+                if (ValidateData())
+                {
+                    string connStr = ConnectionString();
+
+                    if (!CheckConnection(connStr))
+                    {
+                        MessageBox.Show("Cannot Connect to the Database. Check the Connection Details", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        return;
+                    }
+
+                    ApiJson apiJson = new ApiJson();
+                    List<ApiJson> col = apiJson.GetDataInList() ?? new List<ApiJson>();
+                    ApiJson source = col.Find(x => x.UniqueKey == uniqueKey);
+
+                    if (source == null)
+                    {
+                        source = new ApiJson { UniqueKey = Guid.NewGuid().ToString() };
+                        col.Add(source);
+                    }
+
+                    source.UserDBtype = DbType();
+                    source.Server = txtServer.Text.Trim();
+                    source.Database = txtDatabase.Text.Trim();
+                    source.Username = txtUserId.Text.Trim();
+                    source.Password = SpineGlobal.ServerEncodeData(txtPassword.Text);
+                    source.Provider = SpineGlobal.ServerEncodeData(connStr);
+                    source.ActiveStatus = chkActive.Checked ? "1" : "0";
+                    source.TenantID = txtTenantId.Text.Trim();
+                    source.SelectQuery = txtSelectQuery.Text.Trim();
+                    source.UpdateQuery = txtUpdateQuery.Text.Trim();
+
+                    string Erromsg = string.Empty;
+                    apiJson.JsonFile(col, ref Erromsg);
+
+                    if (Erromsg == "true")
+                    {
+                        uniqueKey = source.UniqueKey;
+                        BindGrid();
+                        MessageBox.Show("Data Source Saved Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                    }
+                    else
+                    {
+                        MessageBox.Show(Erromsg, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
+            catch (Exception exp)
+            {
+                MessageBox.Show(exp.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
 
         #endregion
 
@@ -241,13 +458,16 @@ namespace SpineAPISetting
         public Menu()
         {
             Text = "Menu";
-            ClientSize = new Size(260, 110);
+            ClientSize = new Size(260, 155);
             Button btnServiceSetup = new Button { Text = "Service Setup", Location = new Point(30, 15), Size = new Size(200, 30) };
             Button btnRegisterService = new Button { Text = "Register Service", Location = new Point(30, 60), Size = new Size(200, 30) };
+            Button btnDataSource = new Button { Text = "Data Source Setting", Location = new Point(30, 105), Size = new Size(200, 30) };
             btnServiceSetup.Click += (s, e) => new WelvoTo.ServiceSetup().Show(this);
             btnRegisterService.Click += (s, e) => new RegisterService().Show(this);
+            btnDataSource.Click += (s, e) => new APISetting().Show(this);
             Controls.Add(btnServiceSetup);
             Controls.Add(btnRegisterService);
+            Controls.Add(btnDataSource);
         }
 
         protected override void Dispose(bool disposing)
