@@ -7,15 +7,14 @@ namespace HR.BO.Tests
     public class SalaryStructureTests
     {
         [Theory]
-        [InlineData(SalaryStructure.SalaryColumnType.ALLOWANCES, "A")]
-        [InlineData(SalaryStructure.SalaryColumnType.DEDUCTIONS, "D")]
-        public void ColumnListHoldsTheSlotCodesThenTheVariables(SalaryStructure.SalaryColumnType type, string prefix)
+        [InlineData(SalaryStructure.SalaryColumnType.ALLOWANCES, "A", SalaryStructure._MAXCOLUMN)]
+        [InlineData(SalaryStructure.SalaryColumnType.DEDUCTIONS, "D", SalaryStructure._MAXCOLUMN)]
+        [InlineData(SalaryStructure.SalaryColumnType.VARIABLES, "V", SalaryStructure._MAXCOLUMN_VAR)]
+        public void ColumnListHoldsOnlyTheSlotCodesOfItsType(SalaryStructure.SalaryColumnType type, string prefix, int count)
         {
             var codes = new SalaryStructure().GetColumnList(type).Select(c => c.col_code).ToList();
 
-            var expected = Enumerable.Range(1, SalaryStructure._MAXCOLUMN).Select(i => prefix + i)
-                .Concat(Enumerable.Range(1, SalaryStructure._MAXCOLUMN_VAR).Select(i => "V" + i));
-            Assert.Equal(expected, codes);
+            Assert.Equal(Enumerable.Range(1, count).Select(i => prefix + i), codes);
             // Each code names the amount slot it stands for (a1, d60, v200, ...).
             Assert.All(codes, c => Assert.Equal(typeof(double), typeof(SalaryStructure).GetProperty(c.ToLower())?.PropertyType));
         }

@@ -14,10 +14,9 @@ namespace HR.BO.CC
     public class Bank
     {
         /// <summary>
-        /// DataFormatString uses .NET composite formatting, where "DD" and "YYYY" are not standard
-        /// date specifiers and pass through as literal text; "MMM" is the short month name.
+        /// DataFormatString uses .NET composite formatting: day, short month name, four-digit year.
         /// </summary>
-        private const string ss = "{0:DD-MMM-YYYY}";
+        private const string ss = "{0:dd-MMM-yyyy}";
 
         /// <summary>
         /// The backing field is hidden in the debugger, so the testDate property is the only place

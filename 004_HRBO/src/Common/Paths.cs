@@ -331,11 +331,7 @@ namespace HR.BO.Common
             public const string RWResignationEmailTemplate = "/UserTemplate/EX/Email/";
 
             public const string RWResignationEmailOutput = "/TempOutput/EX/Email";
-            /// <summary>
-            /// Despite the name this points at the same TempOutput folder as RWTargetEmailOutput,
-            /// not at a UserTemplate folder.
-            /// </summary>
-            public const string RWTargetEmailTemplate = "/TempOutput/PMS/Target/Email";
+            public const string RWTargetEmailTemplate = "/UserTemplate/PMS/Target/Email/";
 
             public const string RWTargetEmailOutput = "/TempOutput/PMS/Target/Email";
 

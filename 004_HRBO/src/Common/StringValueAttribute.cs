@@ -1,7 +1,7 @@
 /*
  * Attaches a text label to enum members through StringValueAttribute and converts both ways by
  * reflection. GetStringValue finds the field named by an enum value and returns its label.
- * GetEnumFromAttribute scans the fields of T for the first whose first attribute argument equals
+ * GetEnumFromAttribute scans the fields of T for the first whose StringValueAttribute equals
  * the text, then parses that field's name back into T.
  */
 using System;
@@ -53,15 +53,13 @@ namespace HR.BO.Common
             Type t = typeof(T);
             foreach (System.Reflection.FieldInfo field in t.GetRuntimeFields())
             {
-                // Uses the first attribute of any type on the field, not only
-                // StringValueAttribute, and takes that attribute's first constructor argument.
-                int cnt = field.CustomAttributes.Count();
+                // Uses the field's StringValueAttribute and takes its first constructor argument.
+                int cnt = field.CustomAttributes.Count(c => c.AttributeType == typeof(StringValueAttribute));
                 if (cnt > 0)
                 {
-                    var a = field.CustomAttributes.FirstOrDefault().ConstructorArguments;
+                    var a = field.CustomAttributes.First(c => c.AttributeType == typeof(StringValueAttribute)).ConstructorArguments;
                     var val = a.FirstOrDefault().Value as string;
-                    // The match is ordinal and case-sensitive. If the first argument is missing or
-                    // not a string, val is null and Equals throws.
+                    // The match is ordinal and case-sensitive.
                     if (val.Equals(attributeName))
                     {
                         match = field;

@@ -11,12 +11,9 @@ namespace HR.BO.Leave
     /// </summary>
     public class LeaveBalanceInfo
     {
-        /// <summary>
-        /// Getter only, with no setter or initialiser, so this is always null.
-        /// </summary>
         public LeavePeriod leavePeriod
         {
-            get;
+            get; set;
         }
 
         public AttenTypeMaster attenTypeMaster { get; set; }

@@ -603,9 +603,10 @@ namespace HR.BO.Salary
             string strPreFix = "";
             SalaryColumnList lstColumn = new SalaryColumnList();
             SalaryColumn objCol = null;
-            // The first loop adds _MAXCOLUMN entries whose codes carry the prefix chosen for
-            // salType. For ALLOWANCES that gives "A1" to "A60".
-            for (i = 1; i <= _MAXCOLUMN; i++)
+            // The first loop adds, for ALLOWANCES and DEDUCTIONS only, _MAXCOLUMN entries whose
+            // codes carry the prefix chosen for salType. For ALLOWANCES that gives "A1" to "A60".
+            bool slotColumns = salType == SalaryColumnType.ALLOWANCES || salType == SalaryColumnType.DEDUCTIONS;
+            for (i = 1; slotColumns && i <= _MAXCOLUMN; i++)
             {
                 // A new SalaryColumn is created on each pass, so no two list entries share one
                 // object.
@@ -622,9 +623,8 @@ namespace HR.BO.Salary
                 lstColumn.Add(objCol);
             }
             
-            // This loop runs for every salType. The list therefore always ends with "V1" to
-            // "V200", giving 60 + 200 = 260 entries in all.
-            for (i = 1; i <= _MAXCOLUMN_VAR; i++)
+            // This loop runs for the other salTypes and gives "V1" to "V200".
+            for (i = 1; !slotColumns && i <= _MAXCOLUMN_VAR; i++)
             {
                 objCol = new SalaryColumn();
                 objCol.col_code = "V" + i.ToString();
