@@ -18,7 +18,7 @@ namespace System.ServiceProcess
         Running = 4
     }
 
-    public class ServiceController
+    public class ServiceController : IDisposable
     {
         private readonly string serviceName;
 
@@ -72,6 +72,11 @@ namespace System.ServiceProcess
                 if (DateTime.Now > end) throw new TimeoutException("Time out has expired and the operation has not been completed.");
                 Thread.Sleep(50);
             }
+        }
+
+        /// <summary>Holds no service manager handle here, so there is nothing to release.</summary>
+        public void Dispose()
+        {
         }
 
         #region state file

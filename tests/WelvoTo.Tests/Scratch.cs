@@ -47,24 +47,26 @@ namespace WelvoTo.Tests
 
     /// <summary>
     /// Answers every message box that the code under test shows (Yes, which also closes an OK
-    /// box) and keeps its text. Mono's message box keeps the text in a private field.
+    /// box) and keeps its text. Mono's message box keeps the text in a private field. Each box is
+    /// answered on the thread that shows it, so a box shown off the UI thread is answered too.
     /// </summary>
     public sealed class MessageBoxes : IDisposable
     {
         public readonly List<string> Texts = new List<string>();
-        private readonly Timer _timer = new Timer { Interval = 50 };
+        private readonly System.Threading.Timer _timer;
 
         public MessageBoxes()
         {
-            _timer.Tick += (s, e) =>
+            _timer = new System.Threading.Timer(_ =>
             {
-                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm").ToList())
-                {
-                    Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
-                    box.DialogResult = DialogResult.Yes;
-                }
-            };
-            _timer.Start();
+                foreach (Form box in Application.OpenForms.Cast<Form>().Where(f => f.GetType().Name == "MessageBoxForm" && f.IsHandleCreated).ToList())
+                    box.BeginInvoke((Action)(() =>
+                    {
+                        if (box.DialogResult == DialogResult.Yes) return;
+                        lock (Texts) Texts.Add((string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box));
+                        box.DialogResult = DialogResult.Yes;
+                    }));
+            }, null, 50, 50);
         }
 
         public void Dispose()

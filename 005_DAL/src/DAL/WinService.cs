@@ -11,10 +11,12 @@ namespace DAL
         public static void StartWindowsService()
         {
             string serviceName = SpineGlobal.GetServiceName();
-            ServiceController service = new ServiceController(serviceName);
-            TimeSpan timeout = TimeSpan.FromMilliseconds(1000);
-            service.Start();
-            service.WaitForStatus(ServiceControllerStatus.Running, timeout);
+            using (ServiceController service = new ServiceController(serviceName))
+            {
+                TimeSpan timeout = TimeSpan.FromMilliseconds(1000);
+                service.Start();
+                service.WaitForStatus(ServiceControllerStatus.Running, timeout);
+            }
         }
 
         /// <summary>
@@ -23,10 +25,12 @@ namespace DAL
         public static void StopWindowsService()
         {
             string serviceName = SpineGlobal.GetServiceName();
-            ServiceController service = new ServiceController(serviceName);
-            TimeSpan timeout = TimeSpan.FromMilliseconds(1000);
-            service.Stop();
-            service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
+            using (ServiceController service = new ServiceController(serviceName))
+            {
+                TimeSpan timeout = TimeSpan.FromMilliseconds(1000);
+                service.Stop();
+                service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
+            }
         }
 
         /// <summary>
@@ -35,16 +39,18 @@ namespace DAL
         public static void RestartWindowsService()
         {
             string serviceName = SpineGlobal.GetServiceName();
-            ServiceController service = new ServiceController(serviceName);
-            int millisec1 = Environment.TickCount;
-            int millisec2 = Environment.TickCount;
-            TimeSpan timeout = TimeSpan.FromMilliseconds(1000);
-            service.Stop();
-            service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
+            using (ServiceController service = new ServiceController(serviceName))
+            {
+                int millisec1 = Environment.TickCount;
+                TimeSpan timeout = TimeSpan.FromMilliseconds(1000);
+                service.Stop();
+                service.WaitForStatus(ServiceControllerStatus.Stopped, timeout);
+                int millisec2 = Environment.TickCount;
 
-            timeout = TimeSpan.FromMilliseconds(1000 - (millisec1 - millisec2));
-            service.Start();
-            service.WaitForStatus(ServiceControllerStatus.Running, timeout);
+                timeout = TimeSpan.FromMilliseconds(1000 - (millisec2 - millisec1));
+                service.Start();
+                service.WaitForStatus(ServiceControllerStatus.Running, timeout);
+            }
         }
     }
 }

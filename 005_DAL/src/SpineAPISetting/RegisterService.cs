@@ -83,16 +83,15 @@ namespace SpineAPISetting
                         proc.StartInfo.RedirectStandardError = true;
 
                         // Capture output data
+                        string output = "";
                         proc.OutputDataReceived += (s, i) =>
                         {
-                            // Output arrives line by line, so each non-blank line sc.exe prints
-                            // raises its own success box and log entry; blank lines and the null
-                            // that marks end of stream are ignored.
+                            // Output arrives line by line; the non-blank lines sc.exe prints are
+                            // kept for the report once it exits. Blank lines and the null that
+                            // marks end of stream are ignored.
                             if (!string.IsNullOrWhiteSpace(i.Data))
                             {
-                                var message = "[OUTPUT] " + i.Data;
-                                MessageBox.Show("Service Registered Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                                writeTransferLog("## Service Registered Successfully, " + message + " ##");
+                                output += " " + i.Data;
                             }
                         };
                         proc.ErrorDataReceived += (s, erre) =>
@@ -110,6 +109,20 @@ namespace SpineAPISetting
                         proc.BeginOutputReadLine();
                         proc.BeginErrorReadLine();
                         proc.WaitForExit();
+
+                        // sc.exe prints its failures on standard output too, so its exit code
+                        // tells whether the service was registered.
+                        var message = "[OUTPUT]" + output;
+                        if (proc.ExitCode == 0)
+                        {
+                            MessageBox.Show("Service Registered Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                            writeTransferLog("## Service Registered Successfully, " + message + " ##");
+                        }
+                        else
+                        {
+                            MessageBox.Show("Service Registration Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            writeTransferLog("## Service Not Registered, " + message + " ##");
+                        }
                     }
                     else if (chkCmdInit.Checked)
                     {
@@ -122,14 +135,15 @@ namespace SpineAPISetting
                                $"echo Service Name : {SERVICE_NAME} & " +
                                "echo =========================================== & " +
                                $"sc create \"{SERVICE_NAME}\" binpath= \"{sNGSwipeService}\" & " +
-                               $"if %errorlevel% neq 0 ( echo ❌ Failed to create the service \"{SERVICE_NAME}\" ) else ( echo ✅ Service \"{SERVICE_NAME}\" created successfully ) & " +
+                               $"if !errorlevel! neq 0 ( echo ❌ Failed to create the service \"{SERVICE_NAME}\" ) else ( echo ✅ Service \"{SERVICE_NAME}\" created successfully ) & " +
                                "echo. & " +
                                "echo ------------------------------------------- & " +
                                "echo Installation complete. & " +
                                "pause";
 
-                        // /K keeps window open, /C closes after command
-                        string cmd = $"/C \"{script}\"";
+                        // /K keeps window open, /C closes after command; /V:ON lets !errorlevel!
+                        // be read when the if runs, after sc, not when the line is parsed
+                        string cmd = $"/V:ON /C \"{script}\"";
 
                         // The runas verb requests elevation through a UAC prompt, which only takes
                         // effect with UseShellExecute set to true; nothing is redirected here, so
@@ -194,12 +208,21 @@ namespace SpineAPISetting
                     info.FileName = "sc.exe";
                     info.Arguments = "delete \"" + SERVICE_NAME + "\"";
                     proc.StartInfo = info;
-                    // sc.exe is started without waiting or reading its exit code, so the message
-                    // and log line follow straight after launch.
                     proc.Start();
+                    // The result is read once sc.exe has exited, so the message and the status label
+                    // follow what it did.
+                    proc.WaitForExit();
 
-                    MessageBox.Show("Service Removed Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    writeTransferLog("## Service Removed Successfully ##");
+                    if (proc.ExitCode == 0)
+                    {
+                        MessageBox.Show("Service Removed Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        writeTransferLog("## Service Removed Successfully ##");
+                    }
+                    else
+                    {
+                        MessageBox.Show("Service Removal Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        writeTransferLog("## Service Not Removed, sc exit code " + proc.ExitCode + " ##");
+                    }
                 }
 
                 serviceExists();
@@ -235,9 +258,18 @@ namespace SpineAPISetting
                     info.Arguments = "start \"" + SERVICE_NAME + "\"";
                     proc.StartInfo = info;
                     proc.Start();
+                    proc.WaitForExit();
 
-                    MessageBox.Show("Service Started Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    writeTransferLog("## Service Started Successfully ##");
+                    if (proc.ExitCode == 0)
+                    {
+                        MessageBox.Show("Service Started Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        writeTransferLog("## Service Started Successfully ##");
+                    }
+                    else
+                    {
+                        MessageBox.Show("Service Start Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        writeTransferLog("## Service Not Started, sc exit code " + proc.ExitCode + " ##");
+                    }
                 }
 
                 serviceExists();
@@ -271,9 +303,18 @@ namespace SpineAPISetting
                     info.Arguments = "stop \"" + SERVICE_NAME + "\"";
                     proc.StartInfo = info;
                     proc.Start();
+                    proc.WaitForExit();
 
-                    MessageBox.Show("Service Stopped Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                    writeTransferLog("## Service Stopped Successfully ##");
+                    if (proc.ExitCode == 0)
+                    {
+                        MessageBox.Show("Service Stopped Successfully", "Success", MessageBoxButtons.OK, MessageBoxIcon.Information);
+                        writeTransferLog("## Service Stopped Successfully ##");
+                    }
+                    else
+                    {
+                        MessageBox.Show("Service Stop Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        writeTransferLog("## Service Not Stopped, sc exit code " + proc.ExitCode + " ##");
+                    }
                 }
 
                 serviceExists();
@@ -317,6 +358,10 @@ namespace SpineAPISetting
             {
                 lblServiceStatus.Text = "Service Not Registered";
                 retval = -1;
+            }
+            finally
+            {
+                sc.Dispose();
             }
 
             return retval;

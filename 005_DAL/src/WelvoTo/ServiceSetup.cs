@@ -12,6 +12,7 @@ using SoftwareLockCore;
 using WelvoTo.DAL;
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Windows.Forms;
 
@@ -99,7 +100,7 @@ namespace WelvoTo
                     ServiceAppSetup.KeyInfo.ServiceType = (int)Microsoft.VisualBasic.Conversion.Val(cboServiceType.SelectedValue?.ToString() ?? "");
 
                     ServiceAppSetup.ServiceInfo = new DAL.ServiceInfo();
-                    ServiceAppSetup.ServiceInfo.ExecutionDelay = Microsoft.VisualBasic.Conversion.Val(cboExecutionDelay.SelectedValue?.ToString() ?? "");
+                    ServiceAppSetup.ServiceInfo.ExecutionDelay = Microsoft.VisualBasic.Conversion.Val(Convert.ToString(cboExecutionDelay.SelectedValue, CultureInfo.InvariantCulture));
 
                     // The whole file is rebuilt from the controls, so any setting in the existing
                     // file that this form does not hold is not carried over.
@@ -194,7 +195,7 @@ namespace WelvoTo
                 Err = "Mac Key Cannot be blank";
                 Result = false;
             }
-            else if (Microsoft.VisualBasic.Conversion.Val(cboExecutionDelay?.ToString() ?? "") == 0)
+            else if (Microsoft.VisualBasic.Conversion.Val(Convert.ToString(cboExecutionDelay, CultureInfo.InvariantCulture)) == 0)
             {
                 Err = "Please Select Execution Delay";
                 Result = false;
@@ -242,9 +243,9 @@ namespace WelvoTo
                 {
                     // A delay of 0 or less leaves the combo on its first entry instead of
                     // selecting a value.
-                    if(Microsoft.VisualBasic.Conversion.Val(serviceAppSetup.ServiceInfo.ExecutionDelay.ToString()??"") > 0)
+                    if(Microsoft.VisualBasic.Conversion.Val(serviceAppSetup.ServiceInfo.ExecutionDelay.ToString(CultureInfo.InvariantCulture)) > 0)
                     {
-                        cboExecutionDelay.SelectedValue = Microsoft.VisualBasic.Conversion.Val(serviceAppSetup.ServiceInfo.ExecutionDelay.ToString()??"");
+                        cboExecutionDelay.SelectedValue = Microsoft.VisualBasic.Conversion.Val(serviceAppSetup.ServiceInfo.ExecutionDelay.ToString(CultureInfo.InvariantCulture));
                     }
                 }
             }
