@@ -1,7 +1,9 @@
 using System.Collections.Generic;
+using System.Globalization;
 using System.IO;
 using System.Linq;
 using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using Newtonsoft.Json;
 using SpineAPISetting;
@@ -32,6 +34,40 @@ namespace WelvoTo.Tests
         }
 
         [Fact]
+        public void Save_WritesASecondsDelayUnderACommaDecimalCulture_AndLoadsItBack()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            using (var scratch = new Scratch())
+            using (var boxes = new MessageBoxes())
+            {
+                Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+                try
+                {
+                    Directory.CreateDirectory("DortaTra");
+                    using (var form = new ServiceSetup())
+                    {
+                        form.Show();
+                        Control Find(string name) => form.Controls.Find(name, true)[0];
+                        Find("txtHostName").Text = "http://127.0.0.1:5080";
+                        Find("txtClientKey").Text = "client1";
+                        Find("txtClientSecret").Text = "s";
+                        Find("txtProductKey").Text = "p";
+                        ((ComboBox)Find("cboExecutionDelay")).SelectedIndex = 1;
+                        ((Button)Find("btnGenerateFile")).PerformClick();
+                        Assert.Equal("File Saved Successfully", boxes.Texts.Last());
+                        Assert.Equal(0.2, form.ReadFile(global::DAL.SpineGlobal.GetDortaTraAppSettingsFilePath()).ServiceInfo.ExecutionDelay);
+                    }
+                    using (var form = new ServiceSetup())
+                    {
+                        form.Show();
+                        Assert.Equal("20 Sec", form.Controls.Find("cboExecutionDelay", true)[0].Text);
+                    }
+                }
+                finally { Thread.CurrentThread.CurrentCulture = culture; }
+            }
+        }
+
+        [Fact]
         public void ReadFile_GivesNullForMissingOrBlankFile()
         {
             using (var scratch = new Scratch())
@@ -55,6 +91,8 @@ namespace WelvoTo.Tests
             {
                 string db = scratch.Database("CREATE TABLE t (x INT)");
                 Assert.True(form.CheckConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + db + ";User Id=admin; Password=;"));
+                // A short timeout given last, with no closing semicolon.
+                Assert.True(form.CheckConnection("Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + db + ";Timeout=5"));
                 Assert.False(form.CheckConnection(""));
             }
         }

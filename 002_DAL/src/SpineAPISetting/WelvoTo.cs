@@ -173,6 +173,7 @@ namespace SpineAPISetting
             load.label2.Text = "DorriNex Api";
             load.TopMost = true;
             load.Show();
+            load.Refresh();
 
             while (loop == true)
             {
@@ -332,10 +333,10 @@ namespace SpineAPISetting
                 int tOut;
                 if (Result.Contains("TIMEOUT="))
                 {
-                    tOut = Convert.ToInt32(getSubStrBetween(Result, "TIMEOUT=", ";"));
+                    tOut = Convert.ToInt32(getSubStrBetween(Result + ";", "TIMEOUT=", ";"));
                     if ((tOut < 10))
                     {
-                        conStr = conStr + "Timeout=100";
+                        conStr = conStr.TrimEnd(';') + ";Timeout=100";
                     }
                 }
                 if (conStr == "")
