@@ -190,8 +190,8 @@ namespace DBConnectorLib
 
             try
             {
-                // The connection is not disposed here; it closes when the reader is closed,
-                // through CommandBehavior.CloseConnection.
+                // On success the connection is not disposed here; it closes when the reader is
+                // closed, through CommandBehavior.CloseConnection.
                 SqlConnection conn = new SqlConnection(mConnectionString);
                 cmd = new SqlCommand(cmdText, conn);
                 cmd.Parameters.Clear();
@@ -243,6 +243,8 @@ namespace DBConnectorLib
 
                 string errorMessage = "Query fail to execute [Sql Execute-Reader].\n" + cmdText + "\n" + tmpPara.ToString(); ;
                 DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                // No reader holds the connection, so it is released here.
+                cmd?.Connection?.Dispose();
                 throw e;
             }
         }
@@ -318,9 +320,8 @@ namespace DBConnectorLib
             }
             finally
             {
-                // cmd is still null if the failure happened before it was created, and then this
-                // check throws a NullReferenceException that replaces the logged exception.
-                if (cmd.Connection.State == ConnectionState.Open)
+                // cmd is still null if the failure happened before it was created.
+                if (cmd?.Connection.State == ConnectionState.Open)
                 {
                     cmd.Connection.Close();
                 }
@@ -400,7 +401,7 @@ namespace DBConnectorLib
             }
             finally
             {
-                if (cmd.Connection.State == ConnectionState.Open)
+                if (cmd?.Connection.State == ConnectionState.Open)
                 {
                     cmd.Connection.Close();
                 }
@@ -416,8 +417,9 @@ namespace DBConnectorLib
         /// </summary>
         public void BeginTrans()
         {
-            // Each call opens a new connection and replaces the previous one without closing it.
+            // Each call opens a new connection and releases the previous one.
             // The transaction methods below all work on transCmd and require this call first.
+            transConn?.Dispose();
             transConn = new SqlConnection(mConnectionString);
             if (transConn.State != ConnectionState.Open)
             {
@@ -690,11 +692,21 @@ namespace DBConnectorLib
         /// <returns>SqlDbType</returns>
         SqlDbType GetMsSqlDbType(OleDbType myType)
         {
-            // Any OleDbType not listed below falls back to TinyInt.
-            SqlDbType myNewType = SqlDbType.TinyInt;
+            // Any OleDbType not listed below goes as sql_variant, which carries the value's own
+            // type.
+            SqlDbType myNewType = SqlDbType.Variant;
 
             switch (myType)
             {
+                case OleDbType.Boolean:
+                    myNewType = SqlDbType.Bit;
+                    break;
+                case OleDbType.BSTR:
+                    myNewType = SqlDbType.NVarChar;
+                    break;
+                case OleDbType.Char:
+                    myNewType = SqlDbType.Char;
+                    break;
                 case OleDbType.BigInt:
                     myNewType = SqlDbType.BigInt;
                     break;
@@ -717,12 +729,10 @@ namespace DBConnectorLib
                     myNewType = SqlDbType.DateTime2;
                     break;
                 case OleDbType.Decimal:
-                    // Decimal, Double, Numeric and VarNumeric are mapped to money or real types,
-                    // so values are limited to the range and precision of those types.
-                    myNewType = SqlDbType.SmallMoney;
+                    myNewType = SqlDbType.Decimal;
                     break;
                 case OleDbType.Double:
-                    myNewType = SqlDbType.Money;
+                    myNewType = SqlDbType.Float;
                     break;
                 case OleDbType.Filetime:
                     // Filetime becomes Timestamp, the row version type in SQL Server.
@@ -744,7 +754,7 @@ namespace DBConnectorLib
                     myNewType = SqlDbType.NText;
                     break;
                 case OleDbType.Numeric:
-                    myNewType = SqlDbType.Money;
+                    myNewType = SqlDbType.Decimal;
                     break;
                 case OleDbType.Single:
                     myNewType = SqlDbType.Real;
@@ -764,7 +774,7 @@ namespace DBConnectorLib
                     myNewType = SqlDbType.NVarChar;
                     break;
                 case OleDbType.VarNumeric:
-                    myNewType = SqlDbType.Real;
+                    myNewType = SqlDbType.Decimal;
                     break;
                 case OleDbType.VarWChar:
                     myNewType = SqlDbType.NVarChar;
@@ -916,8 +926,7 @@ namespace DBConnectorLib
 
                     }
 
-                    // CommandType is left at its default Text, so the commandType property does
-                    // not apply to schema queries.
+                    myCommand.CommandType = this.commandType;
                     myCommand.CommandText = cmdText;
                     myCommand.CommandTimeout = queryTimeOut;
 
@@ -1006,9 +1015,8 @@ namespace DBConnectorLib
 
             try
             {
-                // The connection closes with the reader only if behavior includes CloseConnection;
-                // otherwise the caller cannot reach it to close it. This overload sets no
-                // CommandType, so the command stays Text.
+                // The caller cannot reach this connection, so it always closes with the reader
+                // (CloseConnection is added to behavior).
                 SqlConnection conn = new SqlConnection(mConnectionString);
                 cmd = new SqlCommand(cmdText, conn);
                 cmd.Parameters.Clear();
@@ -1043,11 +1051,12 @@ namespace DBConnectorLib
                     }
                 }
 
+                cmd.CommandType = this.commandType;
                 cmd.CommandText = cmdText;
                 cmd.CommandTimeout = queryTimeOut;
                 cmd.Connection.Open();
 
-                sqlDr = cmd.ExecuteReader(behavior);
+                sqlDr = cmd.ExecuteReader(behavior | CommandBehavior.CloseConnection);
 
                 return sqlDr;
             }
@@ -1058,6 +1067,8 @@ namespace DBConnectorLib
 
                 string errorMessage = "Query fail to execute [Sql Execute-Reader].\n" + cmdText + "\n" + tmpPara.ToString(); ;
                 DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                // No reader holds the connection, so it is released here.
+                cmd?.Connection?.Dispose();
                 throw e;
             }
         }
@@ -1134,15 +1145,15 @@ namespace DBConnectorLib
             sb.Append(" SELECT ");
             foreach (KeyValuePair<string, string> pair in columns)
             {
-                sb.Append(" " + pair.Key + ",");
+                sb.Append(" " + pair.Value + ",");
             }
             // Drops the trailing comma left by the loop. With an empty columns dictionary this
             // removes the space after SELECT instead and the statement fails on the server.
             sb.Remove(sb.Length - 1, 1);
 
             // SELECT ... INTO with WHERE 1 != 1 copies only the column layout of the destination
-            // table into the temp table and inserts no rows. The keys of columns must therefore be
-            // column names of the destination table.
+            // table into the temp table and inserts no rows, with the destination column names
+            // (the values of columns).
             sb.Append(" INTO ##Temp" + tablePostFix + " ");
             sb.Append(" FROM " + destinationTableName + " WHERE 1 != 1 ");
 
@@ -1173,10 +1184,8 @@ namespace DBConnectorLib
                 sb.Append("UPDATE " + destinationTableAlias + " SET ");
                 foreach (KeyValuePair<string, string> pair in columns)
                 {
-                    // Each column is set from the temp column of the same key name, so the mapping
-                    // value only steers the bulk copy into the temp table, while the key names
-                    // both sides of the update.
-                    sb.Append(" " + destinationTableAlias + "." + pair.Key + " = " + tempTableAlias + "." + pair.Key + " ,");
+                    // Each destination column is set from the temp column of the same name.
+                    sb.Append(" " + destinationTableAlias + "." + pair.Value + " = " + tempTableAlias + "." + pair.Value + " ,");
                 }
                 sb.Remove(sb.Length - 1, 1);
 

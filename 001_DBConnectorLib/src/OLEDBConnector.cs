@@ -142,8 +142,8 @@ namespace DBConnectorLib
         }
 
         /// <summary>
-        /// The connection is not disposed here. CloseConnection ties its lifetime to the returned
-        /// reader, so the caller must close the reader to free it.
+        /// On success the connection is not disposed here. CloseConnection ties its lifetime to the
+        /// returned reader, so the caller must close the reader to free it.
         /// </summary>
         public DbDataReader ExecReader(string cmdText, DbParameterCollection paraList)
         {
@@ -179,8 +179,6 @@ namespace DBConnectorLib
                 tCmd.CommandTimeout = this.queryTimeOut;
                 tCmd.CommandText = cmdText;
                 tCmd.Connection.Open();
-                // When ExecuteReader throws, the connection opened above stays open because
-                // nothing else closes it.
                 retResult = tCmd.ExecuteReader(CommandBehavior.CloseConnection);
 
                 return retResult;
@@ -189,6 +187,8 @@ namespace DBConnectorLib
             {
                 Type tType = Type.GetType(MYNAMESPACE);
                 DBErrorLog.Exception("Query fail to execute [OleDb Execute-Reader].\n" + cmdText + "\n" + sbParam.ToString(), ex, tType, DBErrorLog.ExceptionAt.DataAccess, this._logPath);
+                // No reader holds the connection, so it is released here.
+                tCmd?.Connection?.Dispose();
                 throw ex;
             }
         }
@@ -241,10 +241,9 @@ namespace DBConnectorLib
             }
             finally
             {
-                // If an exception is thrown before tCmd is assigned, such as during connection
-                // construction, tCmd is null here and this line throws, replacing the original
-                // exception.
-                if (tCmd.Connection.State == ConnectionState.Open) {
+                // tCmd is still null if an exception is thrown before it is assigned, such as
+                // during connection construction.
+                if (tCmd?.Connection.State == ConnectionState.Open) {
                     tCmd.Connection.Close();
                 }
             }
@@ -298,7 +297,7 @@ namespace DBConnectorLib
             }
             finally
             {
-                if (tCmd.Connection.State == ConnectionState.Open)
+                if (tCmd?.Connection.State == ConnectionState.Open)
                 {
                     tCmd.Connection.Close();
                 }
@@ -307,9 +306,8 @@ namespace DBConnectorLib
 
         public void BeginTrans()
         {
-            // A new connection is created on every call without closing the previous one, so
-            // calling this twice without a commit or rollback leaves the earlier connection and
-            // transaction open.
+            // A new connection is created on every call and the previous one is released.
+            this.transConn?.Dispose();
             this.transConn = new OleDbConnection(this.mConnectionString);
             if (this.transConn.State != ConnectionState.Open)
             {
@@ -589,8 +587,7 @@ namespace DBConnectorLib
                             sbParam.Append(",");
                         }
                     }
-                    // CommandType is not assigned here, so the command runs as plain text whatever
-                    // the commandType property holds.
+                    tCmd.CommandType = this.commandType;
                     tCmd.CommandText = cmdText;
                     tCmd.CommandTimeout = this.queryTimeOut;
                     tAdapter = new OleDbDataAdapter(tCmd);
@@ -651,8 +648,8 @@ namespace DBConnectorLib
         }
 
         /// <summary>
-        /// The caller decides the behavior. Unless it includes CloseConnection, the connection
-        /// created here stays open after the reader is closed.
+        /// The caller decides the behavior; CloseConnection is always added, since the caller
+        /// cannot reach the connection created here to close it.
         /// </summary>
         public DbDataReader ExecReader(string cmdText, DbParameterCollection paraList, CommandBehavior behavior)
         {
@@ -684,16 +681,19 @@ namespace DBConnectorLib
                         sbParam.Append(",");
                     }
                 }
+                tCmd.CommandType = this.commandType;
                 tCmd.CommandText = cmdText;
                 tCmd.CommandTimeout = this.queryTimeOut;
                 tCmd.Connection.Open();
-                retResult = tCmd.ExecuteReader(behavior);
+                retResult = tCmd.ExecuteReader(behavior | CommandBehavior.CloseConnection);
                 return retResult;
             }
             catch (Exception ex)
             {
                 Type tType = Type.GetType(MYNAMESPACE);
                 DBErrorLog.Exception("Query fail to execute [OleDb Execute-Reader].\n" + cmdText + "\n" + sbParam.ToString(), ex, tType, DBErrorLog.ExceptionAt.DataAccess, this._logPath);
+                // No reader holds the connection, so it is released here.
+                tCmd?.Connection?.Dispose();
                 throw ex;
             }
         }

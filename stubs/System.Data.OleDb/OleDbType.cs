@@ -6,6 +6,9 @@ namespace System.Data.OleDb
     {
         BigInt,
         Binary,
+        Boolean,
+        BSTR,
+        Char,
         Currency,
         Date,
         DBDate,
