@@ -549,7 +549,7 @@ namespace GalvaTec
                                                         // list are not written to.
                                                         AttenConfigData currentDataSource = dataSourceInfo.Where(x => Convert.ToBoolean(Conversion.Val(x.ActiveStatus ?? ""))).FirstOrDefault();
 
-                                                        if (Convert.ToBoolean(Conversion.Val(currentDataSource.ActiveStatus ?? "")) == true)
+                                                        if (Convert.ToBoolean(Conversion.Val(currentDataSource?.ActiveStatus ?? "")) == true)
                                                         {
 
                                                             string decodedProvider = AttenSwipeLocalDB.ServerDecodeData(currentDataSource.Provider).Replace("Provider=SQLOLEDB.1;", "");
@@ -835,7 +835,7 @@ namespace GalvaTec
 
             ApiReturnResult setupResult = Task.Run(async () => await ApiRequester.PostAsync(urls.SwipeApiSetupAPIURL, Convert.ToString(tokenResult.Data?.ToString() ?? ""), string.Empty, tokenData, "POST")).Result;
 
-            if (setupResult.IsSuccess == true)
+            if (setupResult?.IsSuccess == true)
             {
                 apiReturnResult.IsSuccess = true;
                 apiReturnResult.Data = setupResult.Data;
@@ -844,7 +844,7 @@ namespace GalvaTec
             {
                 apiReturnResult.IsSuccess = false;
                 apiReturnResult.Data = null;
-                apiReturnResult.Msg = setupResult.Msg;
+                apiReturnResult.Msg = setupResult?.Msg;
             }
 
             return apiReturnResult;
