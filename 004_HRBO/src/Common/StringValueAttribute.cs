@@ -54,10 +54,10 @@ namespace HR.BO.Common
             foreach (System.Reflection.FieldInfo field in t.GetRuntimeFields())
             {
                 // Uses the field's StringValueAttribute and takes its first constructor argument.
-                int cnt = field.CustomAttributes.Count(c => c.AttributeType == typeof(StringValueAttribute));
-                if (cnt > 0)
+                var label = field.CustomAttributes.FirstOrDefault(c => c.AttributeType == typeof(StringValueAttribute));
+                if (label != null)
                 {
-                    var a = field.CustomAttributes.First(c => c.AttributeType == typeof(StringValueAttribute)).ConstructorArguments;
+                    var a = label.ConstructorArguments;
                     var val = a.FirstOrDefault().Value as string;
                     // The match is ordinal and case-sensitive.
                     if (val.Equals(attributeName))
