@@ -80,7 +80,7 @@ namespace GalvaTec
 
             // Conversion.Val reads the leading number and gives 0 for text it cannot read. 0 falls
             // back to DB_SERVER.
-            serviceType = (int)Conversion.Val(Convert.ToString(configuration["KeyInfo:ServiceType"]) ?? "");
+            serviceType = (int)Conversion.Val(configuration["KeyInfo:ServiceType"] ?? "");
 
             if (serviceType == 0)
             {
@@ -91,20 +91,20 @@ namespace GalvaTec
 
             // A missing, zero or non-numeric delay leaves the service idle. The log entry is the
             // only sign of this.
-            if (Convert.ToString(configuration["ServiceInfo:ExecutionDelay"]) != string.Empty && Conversion.Val(Convert.ToString(configuration["ServiceInfo:ExecutionDelay"]) ?? "") > 0)
+            if (configuration["ServiceInfo:ExecutionDelay"] != string.Empty && Conversion.Val(configuration["ServiceInfo:ExecutionDelay"] ?? "") > 0)
             {
                 double intervalVal = 0;
 
                 // A delay below 1 counts its tenths as 10-second steps, so 0.3 gives
                 // 0.3 * 100 * 1000 = 30000 ms. A value of 1 or more is read as minutes, so 2
                 // gives 2 * 60 * 1000 = 120000 ms.
-                if (Conversion.Val(Convert.ToString(configuration["ServiceInfo:ExecutionDelay"]) ?? "") < 1)
+                if (Conversion.Val(configuration["ServiceInfo:ExecutionDelay"] ?? "") < 1)
                 {
-                    intervalVal = Conversion.Val(Convert.ToString(configuration["ServiceInfo:ExecutionDelay"]) ?? "") * 100 * 1000;
+                    intervalVal = Conversion.Val(configuration["ServiceInfo:ExecutionDelay"] ?? "") * 100 * 1000;
                 }
                 else
                 {
-                    intervalVal = Conversion.Val(Convert.ToString(configuration["ServiceInfo:ExecutionDelay"]) ?? "") * 60 * 1000;
+                    intervalVal = Conversion.Val(configuration["ServiceInfo:ExecutionDelay"] ?? "") * 60 * 1000;
                 }
                 timer.Interval = intervalVal;
                 timer.Enabled = true;
@@ -209,13 +209,11 @@ namespace GalvaTec
 
                 if (tokenResult != null && tokenResult.IsSuccess == true)
                 {
-                    ApiReturnResult validateTokenResult = ValidateToken(validateTokenAPIURL, Convert.ToString(tokenResult.Data?.ToString() ?? ""));
+                    ApiReturnResult validateTokenResult = ValidateToken(validateTokenAPIURL, tokenResult.Data?.ToString() ?? "");
 
                     if (validateTokenResult != null && validateTokenResult.IsSuccess == true)
                     {
                         List<AttenConfigData> dataSourceInfo = new List<AttenConfigData>();
-                        AttenConfigData currentDataSource = new AttenConfigData();
-
                         string decodedProvider = "";
                         string apiErr = string.Empty;
 
@@ -227,7 +225,7 @@ namespace GalvaTec
                             Dictionary<string, string> tokenData = new Dictionary<string, string>();
                             // The same dictionary is sent with every post. It is cleared and
                             // refilled when the token is renewed, so later rows use the new token.
-                            tokenData.Add("Token", Convert.ToString(tokenResult.Data?.ToString() ?? ""));
+                            tokenData.Add("Token", tokenResult.Data?.ToString() ?? "");
 
                             try
                             {
@@ -249,9 +247,9 @@ namespace GalvaTec
                                     // prefix is removed after decoding so the connection string
                                     // can be used by a client that rejects a Provider keyword.
                                     decodedProvider = AttenSwipeLocalDB.ServerDecodeData(odataInfo.Provider).Replace("Provider=SQLOLEDB.1;", "");
-                                    AttenSwipeLocalDB attenSwipeLocalDB1 = new AttenSwipeLocalDB(decodedProvider, logFilePath);
+                                    AttenSwipeLocalDB dataSourceDB = new AttenSwipeLocalDB(decodedProvider, logFilePath);
 
-                                    DataTable data = attenSwipeLocalDB1.GetData(odataInfo.SelectQuery);
+                                    DataTable data = dataSourceDB.GetData(odataInfo.SelectQuery);
                                     int src_srno = 0;
 
                                     if (data != null && data.Rows.Count > 0)
@@ -270,35 +268,35 @@ namespace GalvaTec
                                                 DateTime src_Dt = Convert.ToDateTime(dr["src_Dt"]);
                                                 DateTime src_Entry_Time = Convert.ToDateTime(dr["src_Entry_Time"]);
 
-                                                DailyAttendaceSwipe aPIData = new DailyAttendaceSwipe();
+                                                DailyAttendaceSwipe apiData = new DailyAttendaceSwipe();
 
-                                                aPIData.Srno = 0;
-                                                aPIData.Emp_T_Code = Convert.ToString(dr["src_emp_code"]?.ToString() ?? "").Trim();
-                                                aPIData.TicketNo = Convert.ToString(dr["src_ticket_no"]?.ToString() ?? "").Trim();
-                                                aPIData.EntryDate = new DateTime(src_Dt.Year, src_Dt.Month, src_Dt.Day, 0, 0, 0);
+                                                apiData.Srno = 0;
+                                                apiData.Emp_T_Code = (dr["src_emp_code"]?.ToString() ?? "").Trim();
+                                                apiData.TicketNo = (dr["src_ticket_no"]?.ToString() ?? "").Trim();
+                                                apiData.EntryDate = new DateTime(src_Dt.Year, src_Dt.Month, src_Dt.Day, 0, 0, 0);
                                                 // Only the calendar date comes from src_Dt and only
                                                 // the time of day from src_Entry_Time. Both columns
                                                 // must convert to DateTime, or the row is flagged as
                                                 // a source error by the catch below.
-                                                aPIData.EntryDateTime = new DateTime(src_Dt.Year, src_Dt.Month, src_Dt.Day, src_Entry_Time.Hour, src_Entry_Time.Minute, src_Entry_Time.Second);
-                                                aPIData.In_Out = Convert.ToString(dr["src_In_Out"]?.ToString() ?? "").ToUpper().Trim();
-                                                aPIData.UserMacName = Convert.ToString(dr["src_UserMacName"]?.ToString() ?? "").Trim();
-                                                aPIData.Swipedt = new DateTime(src_Dt.Year, src_Dt.Month, src_Dt.Day, 0, 0, 0);
-                                                aPIData.LoginSysUser = Convert.ToString(dr["src_LoginSysUser"]?.ToString() ?? "").Trim();
-                                                aPIData.UserIPAdd = ipAddress;
+                                                apiData.EntryDateTime = new DateTime(src_Dt.Year, src_Dt.Month, src_Dt.Day, src_Entry_Time.Hour, src_Entry_Time.Minute, src_Entry_Time.Second);
+                                                apiData.In_Out = (dr["src_In_Out"]?.ToString() ?? "").ToUpper().Trim();
+                                                apiData.UserMacName = (dr["src_UserMacName"]?.ToString() ?? "").Trim();
+                                                apiData.Swipedt = new DateTime(src_Dt.Year, src_Dt.Month, src_Dt.Day, 0, 0, 0);
+                                                apiData.LoginSysUser = (dr["src_LoginSysUser"]?.ToString() ?? "").Trim();
+                                                apiData.UserIPAdd = ipAddress;
 
                                                 // A row is useful only if it has an employee code or
                                                 // a non-zero ticket number. A row with neither is
                                                 // flagged "2" without being posted.
-                                                if (string.IsNullOrWhiteSpace(aPIData.Emp_T_Code) && Conversion.Val(aPIData.TicketNo ?? "") == 0)
+                                                if (string.IsNullOrWhiteSpace(apiData.Emp_T_Code) && Conversion.Val(apiData.TicketNo ?? "") == 0)
                                                 {
-                                                    var updErrMsg = FormatMsg("Source", "Employee not found. Employee code is empty and ticket no : 0 ", src_srno, aPIData.Emp_T_Code);
+                                                    var updErrMsg = FormatMsg("Source", "Employee not found. Employee code is empty and ticket no : 0 ", src_srno, apiData.Emp_T_Code);
                                                     writeTransferLog(-1, updErrMsg, "");
 
                                                     // Flag "1" marks a record as sent and "2" as failed
                                                     // with a message. The UpdateQuery of the data source
                                                     // decides how these reach the source table.
-                                                    if (attenSwipeLocalDB1.UpdateFlag(odataInfo.UpdateQuery, src_srno, updErrMsg, "2", ref apiErr) == false)
+                                                    if (dataSourceDB.UpdateFlag(odataInfo.UpdateQuery, src_srno, updErrMsg, "2", ref apiErr) == false)
                                                     {
                                                         updErrMsg = FormatMsg("Source", "Can not update Error Message: " + apiErr, src_srno);
                                                         writeTransferLog(-1, updErrMsg, "");
@@ -318,13 +316,13 @@ namespace GalvaTec
                                                     // The async post is run on a thread-pool task and
                                                     // waited on with .Result, because this path runs
                                                     // from a synchronous timer callback.
-                                                    ApiReturnResult clientReqResult = Task.Run(async () => await ApiRequester.PostAsync(attendanceDataAPIURL, Convert.ToString(tokenResult.Data?.ToString() ?? ""), JsonConvert.SerializeObject(aPIData), tokenData, "POST")).Result;
+                                                    ApiReturnResult clientReqResult = Task.Run(async () => await ApiRequester.PostAsync(attendanceDataAPIURL, tokenResult.Data?.ToString() ?? "", JsonConvert.SerializeObject(apiData), tokenData, "POST")).Result;
 
                                                     if (clientReqResult != null)
                                                     {
                                                         if (clientReqResult.IsSuccess == true)
                                                         {
-                                                            if (attenSwipeLocalDB1.UpdateFlag(odataInfo.UpdateQuery, src_srno, string.Empty, "1", ref apiErr) == false)
+                                                            if (dataSourceDB.UpdateFlag(odataInfo.UpdateQuery, src_srno, string.Empty, "1", ref apiErr) == false)
                                                             {
                                                                 var updErrMsg = FormatMsg("Source", "Can not update success flag: " + apiErr, src_srno);
                                                                 writeTransferLog(-1, updErrMsg, "");
@@ -343,7 +341,7 @@ namespace GalvaTec
                                                             if (tokenResult != null && tokenResult.IsSuccess == true)
                                                             {
                                                                 tokenData.Clear();
-                                                                tokenData.Add("Token", Convert.ToString(tokenResult.Data?.ToString() ?? ""));
+                                                                tokenData.Add("Token", tokenResult.Data?.ToString() ?? "");
                                                                 errCounter = 0;
                                                             }
                                                             else
@@ -362,10 +360,10 @@ namespace GalvaTec
                                                         }
                                                         else
                                                         {
-                                                            var tmErrMsg = FormatMsg("Destination", clientReqResult.Msg, src_srno, aPIData.Emp_T_Code);
+                                                            var tmErrMsg = FormatMsg("Destination", clientReqResult.Msg, src_srno, apiData.Emp_T_Code);
                                                             writeTransferLog(-1, tmErrMsg, "");
 
-                                                            if (attenSwipeLocalDB1.UpdateFlag(odataInfo.UpdateQuery, src_srno, tmErrMsg, "2", ref apiErr) == false)
+                                                            if (dataSourceDB.UpdateFlag(odataInfo.UpdateQuery, src_srno, tmErrMsg, "2", ref apiErr) == false)
                                                             {
                                                                 var updErrMsg = FormatMsg("Source", "Can not update Error Message: " + apiErr, src_srno);
                                                                 writeTransferLog(-1, updErrMsg, "");
@@ -376,10 +374,10 @@ namespace GalvaTec
                                                     }
                                                     else
                                                     {
-                                                        var tmErrMsg = FormatMsg("Destination", "Cannot connect Api Server", src_srno, aPIData.Emp_T_Code);
+                                                        var tmErrMsg = FormatMsg("Destination", "Cannot connect Api Server", src_srno, apiData.Emp_T_Code);
                                                         writeTransferLog(-1, tmErrMsg, "");
 
-                                                        if (attenSwipeLocalDB1.UpdateFlag(odataInfo.UpdateQuery, src_srno, tmErrMsg, "2", ref apiErr) == false)
+                                                        if (dataSourceDB.UpdateFlag(odataInfo.UpdateQuery, src_srno, tmErrMsg, "2", ref apiErr) == false)
                                                         {
                                                             var updErrMsg = FormatMsg("Source", "Can not update Error Message: " + apiErr, src_srno);
                                                             writeTransferLog(-1, updErrMsg, "");
@@ -406,7 +404,7 @@ namespace GalvaTec
                                                 var tmeErrMsg = FormatMsg("Source", ex.Message, src_srno);
                                                 writeTransferLog(-1, tmeErrMsg, "");
 
-                                                if (attenSwipeLocalDB1.UpdateFlag(odataInfo.UpdateQuery, src_srno, tmeErrMsg, "2", ref apiErr) == false)
+                                                if (dataSourceDB.UpdateFlag(odataInfo.UpdateQuery, src_srno, tmeErrMsg, "2", ref apiErr) == false)
                                                 {
                                                     var updErrMsg = FormatMsg("Source", "Can not update Error Message: " + apiErr, src_srno);
                                                     writeTransferLog(-1, updErrMsg, "");
@@ -426,9 +424,7 @@ namespace GalvaTec
                         }
                         else
                         {
-                            string fileMsg = "Check Output.json File.";
-
-                            writeTransferLog(-1, "Data Source Configuration Not Found. " + fileMsg, "");
+                            writeTransferLog(-1, "Data Source Configuration Not Found. Check Output.json File.", "");
                         }
                     }
                     else
@@ -485,31 +481,26 @@ namespace GalvaTec
 
                 string generateTokenAPIURL = urls.GenerateTokenAPIURL;
                 string validateTokenAPIURL = urls.ValidateTokenAPIURL;
-                string attendanceDataAPIURL = urls.AttendanceDataAPIURL;
-
-                int errCounter = 0;
 
                 ApiReturnResult tokenResult = GenerateToken(generateTokenAPIURL);
                 CheckServiceLicense(tokenResult);
 
                 if (tokenResult != null && tokenResult.IsSuccess == true)
                 {
-                    ApiReturnResult validateTokenResult = ValidateToken(validateTokenAPIURL, Convert.ToString(tokenResult.Data?.ToString() ?? ""));
+                    ApiReturnResult validateTokenResult = ValidateToken(validateTokenAPIURL, tokenResult.Data?.ToString() ?? "");
 
                     if (validateTokenResult != null && validateTokenResult.IsSuccess == true)
                     {
                         List<Api_Setup> api_SetupOutputInfo = new List<Api_Setup>();
 
-                        string apiErr = string.Empty;
-
                         Dictionary<string, string> tokenData = new Dictionary<string, string>();
-                        tokenData.Add("Token", Convert.ToString(tokenResult.Data?.ToString() ?? ""));
+                        tokenData.Add("Token", tokenResult.Data?.ToString() ?? "");
 
                         ApiReturnResult apiReturnResult = GetAPISetup(tokenResult, tokenData);
 
                         if (apiReturnResult.IsSuccess == true)
                         {
-                            Swipe_ApiService swipeApiOutput = JsonConvert.DeserializeObject<Swipe_ApiService>(Convert.ToString(apiReturnResult.Data?.ToString() ?? ""));
+                            Swipe_ApiService swipeApiOutput = JsonConvert.DeserializeObject<Swipe_ApiService>(apiReturnResult.Data?.ToString() ?? "");
                             // Swipes are pulled only when the setup service marks this
                             // installation as a Client. Any other type is logged as a missing
                             // configuration.
@@ -519,8 +510,6 @@ namespace GalvaTec
 
                                 if (api_SetupOutputInfo != null && api_SetupOutputInfo.Count > 0)
                                 {
-                                    int src_srno = 0;
-
                                     foreach (var apiItem in api_SetupOutputInfo)
                                     {
                                         if (apiItem.IsActive == 1)
@@ -553,10 +542,10 @@ namespace GalvaTec
                                                         {
 
                                                             string decodedProvider = AttenSwipeLocalDB.ServerDecodeData(currentDataSource.Provider).Replace("Provider=SQLOLEDB.1;", "");
-                                                            AttenSwipeLocalDB attenSwipeLocalDB1 = new AttenSwipeLocalDB(decodedProvider, logFilePath);
+                                                            AttenSwipeLocalDB dataSourceDB = new AttenSwipeLocalDB(decodedProvider, logFilePath);
 
                                                             int recRow = 0;
-                                                            if (attenSwipeLocalDB1.SaveAttenData(lstAtten, ref recRow) == true)
+                                                            if (dataSourceDB.SaveAttenData(lstAtten, ref recRow) == true)
                                                             {
                                                                 writeTransferLog(-1, string.Format("{0} Record(s) added into AttenInfo", recRow), "");
                                                             }
@@ -585,9 +574,7 @@ namespace GalvaTec
                                 }
                             } else
                             {
-                                string fileMsg = "Check Api Configuration.";
-
-                                writeTransferLog(-1, "Data Source Configuration Not Found. " + fileMsg, "");
+                                writeTransferLog(-1, "Data Source Configuration Not Found. Check Api Configuration.", "");
                             }
                         } else
                         {
@@ -742,11 +729,11 @@ namespace GalvaTec
                     // The response type is built at run time from the configured field mappings.
                     // Each item is read through it and then re-serialised with PropNameResolver,
                     // so the external property names land on the AttenSwipes_API members.
-                    Type planetType = DotNetUtility.CreateClass(api_Setup.lstApi_SetupFields, "AttenInfo", "AttenSwipeService");
+                    Type attenInfoType = DotNetUtility.CreateClass(api_Setup.lstApi_SetupFields, "AttenInfo", "AttenSwipeService");
 
-                    object outObject = Activator.CreateInstance(planetType);
+                    object outObject = Activator.CreateInstance(attenInfoType);
 
-                    var rawResponse = Convert.ToString(clientReqResult.Data?.ToString() ?? "");
+                    var rawResponse = clientReqResult.Data?.ToString() ?? "";
                     // The response body must be a JSON array at its top level. An object or plain
                     // text throws, and the caller catches it as a service error.
                     JArray rawResponseItems = JArray.Parse(rawResponse);
@@ -761,7 +748,7 @@ namespace GalvaTec
 
                     foreach (var item in rawResponseItems)
                     {
-                        outObject = JsonConvert.DeserializeObject(item.ToString(), planetType);
+                        outObject = JsonConvert.DeserializeObject(item.ToString(), attenInfoType);
                         var jsonString = JsonConvert.SerializeObject(outObject, settings);
 
                         AttenSwipes_API actualObj = JsonConvert.DeserializeObject<AttenSwipes_API>(jsonString);
@@ -833,7 +820,7 @@ namespace GalvaTec
 
             var urls = GetUrls();
 
-            ApiReturnResult setupResult = Task.Run(async () => await ApiRequester.PostAsync(urls.SwipeApiSetupAPIURL, Convert.ToString(tokenResult.Data?.ToString() ?? ""), string.Empty, tokenData, "POST")).Result;
+            ApiReturnResult setupResult = Task.Run(async () => await ApiRequester.PostAsync(urls.SwipeApiSetupAPIURL, tokenResult.Data?.ToString() ?? "", string.Empty, tokenData, "POST")).Result;
 
             if (setupResult?.IsSuccess == true)
             {
@@ -914,12 +901,6 @@ namespace GalvaTec
             {
                 if (Msg.Trim() != string.Empty)
                 {
-                    string logDbFile = string.Empty;
-                    string fileDirectory = string.Empty;
-                    string filePath = string.Empty;
-                    string date_STR = string.Empty;
-                    string filename = string.Empty;
-
                     if (Directory.Exists(logFilePath) == false)
                     {
                         Directory.CreateDirectory(logFilePath);
@@ -928,7 +909,7 @@ namespace GalvaTec
 
                     // There is one log file per day, named ddMMyyyy, for example 05032024.txt.
                     // Entries are appended.
-                    logDbFile = Path.Combine(logFilePath, DateTime.Now.ToString("ddMMyyyy") + ".txt");
+                    string logDbFile = Path.Combine(logFilePath, DateTime.Now.ToString("ddMMyyyy") + ".txt");
 
                     using (System.IO.StreamWriter swLog = new System.IO.StreamWriter(logDbFile, true))
                     {
@@ -1037,17 +1018,12 @@ namespace GalvaTec
 
             // HostName is used with no trailing slash expected, since each path below begins with
             // '/'.
-            string serverHost = Convert.ToString(Configuration["KeyInfo:HostName"] ?? "").Trim();
+            string serverHost = (Configuration["KeyInfo:HostName"] ?? "").Trim();
 
-            string generateTokenAPIURL = serverHost + "/Api/v1/Token/Generate";
-            string validateTokenAPIURL = serverHost + "/Api/v1/Token/Validate";
-            string attendanceDataAPIURL = serverHost + "/Api/v1/DailySwipes/Save";
-            string swipeApiSetupAPIURL = serverHost + "/Api/v1/SetupService/GetApiSetup";
-
-            urlObj.GenerateTokenAPIURL = generateTokenAPIURL;
-            urlObj.ValidateTokenAPIURL = validateTokenAPIURL;
-            urlObj.AttendanceDataAPIURL = attendanceDataAPIURL;
-            urlObj.SwipeApiSetupAPIURL = swipeApiSetupAPIURL;
+            urlObj.GenerateTokenAPIURL = serverHost + "/Api/v1/Token/Generate";
+            urlObj.ValidateTokenAPIURL = serverHost + "/Api/v1/Token/Validate";
+            urlObj.AttendanceDataAPIURL = serverHost + "/Api/v1/DailySwipes/Save";
+            urlObj.SwipeApiSetupAPIURL = serverHost + "/Api/v1/SetupService/GetApiSetup";
 
             return urlObj;
         }
@@ -1093,13 +1069,11 @@ namespace GalvaTec
         private ApiReturnResult ValidateToken(string validateTokenAPIURL, string token)
         {
             Dictionary<string, string> tokenData = new Dictionary<string, string>();
-            tokenData.Add("Token", Convert.ToString(token ?? ""));
+            tokenData.Add("Token", token ?? "");
 
             // The token is checked by sending it in the data with the "GET" method. The token
             // argument of PostAsync itself is left empty.
-            ApiReturnResult returnResult = Task.Run(async () => await ApiRequester.PostAsync(validateTokenAPIURL, string.Empty, string.Empty, tokenData, "GET")).Result;
-
-            return returnResult;
+            return Task.Run(async () => await ApiRequester.PostAsync(validateTokenAPIURL, string.Empty, string.Empty, tokenData, "GET")).Result;
         }
 
         private bool IsServiceValid()
@@ -1166,10 +1140,10 @@ namespace GalvaTec
                     // list wins.
                     if (item.AddressFamily == AddressFamily.InterNetwork)
                     {
-                        ipAddress = Convert.ToString(item?.ToString() ?? "");
+                        ipAddress = item?.ToString() ?? "";
                         if (string.IsNullOrWhiteSpace(ipAddress) == false)
                         {
-                            if (ipAddress.Length > Conversion.Val(24))
+                            if (ipAddress.Length > 24)
                             {
                                 ipAddress = ipAddress.Substring(0, 22);
                             }
