@@ -129,7 +129,6 @@ namespace DAL
         //3. Get Edit Data 
         public ApiJson EditFile()
         {
-            DataTable getData = new DataTable();
             ApiJson apiJson = new ApiJson();
 
             try
@@ -190,8 +189,6 @@ namespace DAL
 
         public List<ApiJson> jsonDataDiplay()
         {
-            ApiJson apiJson = new ApiJson();
-
             List<ApiJson> getData = new List<ApiJson>();
 
             List<ApiJson> getApi = new List<ApiJson>();

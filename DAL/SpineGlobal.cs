@@ -23,11 +23,11 @@ namespace DAL
             {
                 if (strPassword.Trim() == string.Empty)
                 {
-                    strConnection = Convert.ToString(string.Format("Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};User Id=admin; Password=;", strInstance));
+                    strConnection = string.Format("Provider=Microsoft.ACE.OLEDB.12.0;Data Source={0};User Id=admin; Password=;", strInstance);
                 }
                 else
                 {
-                    strConnection = Convert.ToString(string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Jet OLEDB:Database Password={1}", strInstance, strPassword));
+                    strConnection = string.Format("Provider=Microsoft.Jet.OLEDB.4.0;Data Source={0};Jet OLEDB:Database Password={1}", strInstance, strPassword);
                 }
             }
             else if (strDatatype == "2") //SQL Database
@@ -45,7 +45,7 @@ namespace DAL
                 }
                 else
                 {
-                    strConnection = Convert.ToString(string.Format("Provider=SQLOLEDB.1;Data Source={0};Password={1};User ID={2};Initial Catalog={3}", strInstance, strPassword, strUserId, strDatabse));
+                    strConnection = string.Format("Provider=SQLOLEDB.1;Data Source={0};Password={1};User ID={2};Initial Catalog={3}", strInstance, strPassword, strUserId, strDatabse);
                 }
             }
             return strConnection;

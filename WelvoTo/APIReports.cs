@@ -15,8 +15,8 @@ namespace WelvoTo
     public class APIReports : Form
     {
         public OleDbConnection rptCon = new OleDbConnection();
-        public string cnnStrring;
-        public bool falgReset = false;
+        public string cnnString;
+        public bool flagReset = false;
         public bool AllChk = false;
         public DateTime? FromDt = null;
         public DateTime? ToDt = null;
