@@ -82,8 +82,8 @@ namespace HR.BO.Common
             public const string ExpenseVoucher = "\\SysTemplate\\TE\\Voucher\\";
 
             /// <summary>
-            /// Same folder names as the backslash templates above but with forward slashes; the RW
-            /// prefix keeps them apart from same-named members of User.
+            /// Same folder names as the backslash templates above but with forward slashes; User has
+            /// members of the same names that point at UserTemplate.
             /// </summary>
             public const string RWLeaveEmailTemplate = "/SysTemplate/Leave/Email/";
 
@@ -129,8 +129,8 @@ namespace HR.BO.Common
             public const string DllPath = "\\DLLDep\\";
 
             /// <summary>
-            /// A property that returns a new string on each read, so it cannot be used where a
-            /// compile-time constant is required, such as in attributes or switch cases.
+            /// A property rather than a const, so it cannot be used where a compile-time constant
+            /// is required, such as in attributes or switch cases.
             /// </summary>
             public static string CC_CustomField { get { return "FileData/MileStone/"; } }
 
@@ -185,8 +185,8 @@ namespace HR.BO.Common
             public const string ResumeFile = "/FileData/Candidate/Resume/";
             public const string ProvisionalCustFields = "/FileData/Candidate/ProvisionalMileStone/";
             /// <summary>
-            /// The output folders from here on have no trailing slash, while the template folders
-            /// do, so callers must add the separator before a file name.
+            /// This output folder has no trailing slash, while the template folders do, so callers
+            /// must add the separator before a file name.
             /// </summary>
             public const string PaperWorkEmailOutput = "/TempOutput/Onboard/Email";
             public const string PrevForm16 = "/FileData/PrevForm16/";
