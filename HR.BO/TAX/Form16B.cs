@@ -14,11 +14,11 @@ namespace HR.BO.Tax
         /// Backing field for ForFY, hidden from the debugger view so only the property shows.
         /// </summary>
         [DebuggerBrowsable(DebuggerBrowsableState.Never)]
-        private decimal d = 0;
+        private decimal forFY = 0;
         /// <summary>
         /// Same pattern as the DisplayFormat attributes below.
         /// </summary>
-        private const string ss = "{0:dd-MMM-yyyy}";
+        private const string DisplayDateFormat = "{0:dd-MMM-yyyy}";
 
         /// <summary>
         /// Shown as day, short month and four-digit year when rendered through the display format.
@@ -30,9 +30,9 @@ namespace HR.BO.Tax
         public string bank { get; set; } = string.Empty;
         public string ChallanNo { get; set; } = string.Empty;
         /// <summary>
-        /// A decimal held in the backing field d; it starts at 0.
+        /// A decimal held in the backing field forFY; it starts at 0.
         /// </summary>
-        public decimal ForFY { get { return d; } set { d = value; } }
+        public decimal ForFY { get { return forFY; } set { forFY = value; } }
         public double SurCharge { get; set; } = 0;
         public double Cess { get; set; } = 0;
         public double Interest { get; set; } = 0;
