@@ -34,7 +34,7 @@ namespace HR.BO.PMS
         /// explicitly.
         /// </summary>
         public ApplicantInfo.EntryModeType EntryMode { get; set; } = ApplicantInfo.EntryModeType.ManualEntry;
-        public int SubModule { get; set; } = 6355;
+        public int SubModule { get; set; } = (int)AppModules.SubModuleTemp.PM_Goal;
 
         /// <summary>
         /// DataLogs is null until assigned.

@@ -52,7 +52,7 @@ namespace HR.BO.PMS
         /// <summary>
         /// SubModule defaults to 6355, the same default used on Achievement.
         /// </summary>
-        public int SubModule { get; set; } = 6355;
+        public int SubModule { get; set; } = (int)AppModules.SubModuleTemp.PM_Goal;
         public List<string> DataLogs { get; set; }
         public string GroupName { get; set; }
         public string PeriodName { get; set; }

@@ -52,7 +52,7 @@ namespace HR.BO.PMS
         /// Defaults to the fixed sub-module number 6355; change it only with the code that reads
         /// it.
         /// </summary>
-        public int SubModule { get; set; } = 6355;
+        public int SubModule { get; set; } = (int)SubModuleTemp.PM_Goal;
         public string GoalCode { get; set; }
     }
 
