@@ -16,7 +16,7 @@ namespace HR.BO.CC
         /// <summary>
         /// DataFormatString uses .NET composite formatting: day, short month name, four-digit year.
         /// </summary>
-        private const string ss = "{0:dd-MMM-yyyy}";
+        private const string DateDisplayFormat = "{0:dd-MMM-yyyy}";
 
         /// <summary>
         /// The backing field is hidden in the debugger, so the testDate property is the only place
@@ -28,7 +28,7 @@ namespace HR.BO.CC
         /// Starts at default(DateTime), 01/01/0001, never null, so an unset date cannot be told
         /// apart from a real one.
         /// </summary>
-        [DisplayFormat(DataFormatString = ss)]
+        [DisplayFormat(DataFormatString = DateDisplayFormat)]
         public DateTime testDate
         {
             get { return m; }
