@@ -51,10 +51,10 @@ namespace HR.BO.AOS
 
         public DateTime? LastModifyOn { get; set; }
 
+        public bool IsOwnerExists { get; set; }
         /// <summary>
         /// IsRequest appears both here and on each TemplateFields entry, and the two can differ.
         /// </summary>
-        public bool IsOwnerExists { get; set; }
         public bool IsRequest { get; set; }
         public List<TemplateFields> templateFields { get; set; }
 

@@ -16,14 +16,14 @@ namespace HR.BO.PMS
         public int ReviewType { get; set; }
         public string ReviewFor { get; set; }
         public string Remark { get; set; }
+        public int Cal { get; set; }
         /// <summary>
         /// Null when nothing is assigned; guard before iterating.
         /// </summary>
-        public int Cal { get; set; }
+        public List<ReviewCycle> lstReviewCycle { get; set; }
         /// <summary>
         /// Defaults to false, so a new instance is treated as an insert unless a caller sets it.
         /// </summary>
-        public List<ReviewCycle> lstReviewCycle { get; set; }
         public bool IsUpdate { get; set; } = false;
     }
 

@@ -12,6 +12,10 @@ namespace HR.BO.RW
         /// members without a null check first.
         /// </summary>
         public StandardFilters StandardFilters { get; set; } = new StandardFilters();
+        /// <summary>
+        /// Unlike the salary report, these filters carry FromDt and ToDt as nullable dates rather
+        /// than month-year integers.
+        /// </summary>
         public DateTime? FromDt { get; set; }
         public DateTime? ToDt { get; set; }
         public WF_Action AppStatus { get; set; }
@@ -20,10 +24,6 @@ namespace HR.BO.RW
         /// enumerating.
         /// </summary>
         public List<int> RptDataSetMastIds { get; set; } = null;
-        /// <summary>
-        /// Unlike the salary report, these filters carry FromDt and ToDt as nullable dates rather
-        /// than month-year integers.
-        /// </summary>
         public HRUserType ReportFor { get; set; }
 
         /// <summary>
