@@ -16,7 +16,7 @@ namespace HR.BO.CC
         public int? esic_compcode { get; set; }
         public string esic_subcode { get; set; } = "";
         /// <summary>
-        /// The ESIC flag starts at 1, while every other numeric flag in the codebase starts at 0.
+        /// The ESIC flag starts at 1, while the other numeric flags here start at 0.
         /// </summary>
         public byte? esic_flag { get; set; } = 1;
         public int? esic_genevacode { get; set; }

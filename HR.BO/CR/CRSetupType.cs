@@ -57,8 +57,7 @@ namespace HR.BO.CR
             /// </summary>
             SMSAllWFMgrFinalActionTaken = 11,
             /// <summary>
-            /// This member and the property of the same name were added together and have no doc
-            /// comments.
+            /// Apr App Change Proj Conf Date
             /// </summary>
             AprAppChangeProjConfDate = 12
         }

@@ -86,10 +86,6 @@ namespace HR.BO.EX
         /// </summary>
         public string RevokeRemark { get; set; }
 
-        /// <summary>
-        /// The type's namespace qualifier comes from the HR.BO.Common import, so it does not depend
-        /// on the QAS import.
-        /// </summary>
         public WF.External_ActionBy External_ActionBy { get; set; }
 
         /// <summary>

@@ -15,8 +15,8 @@ namespace HR.BO.Reim
     {
         public int emp_code { get; set; }               
         /// <summary>
-        /// The string fields start empty and the lists start as new empty lists, so an employee
-        /// with no reimbursement data can still be iterated or serialised.
+        /// The string fields other than emp_name start empty and the lists start as new empty
+        /// lists, so an employee with no reimbursement data can still be iterated or serialised.
         /// </summary>
         public string emp_t_code { get; set; } = string.Empty;            
         public string emp_name { get; set; }                
