@@ -29,7 +29,7 @@ namespace HR.BO.CC
         public string MM_DOCFLAG { get; set; }
         public string MM_TYPE { get; set; }
         /// <summary>
-        /// A double; the shown code sets no range on it.
+        /// A double; this class sets no range on it.
         /// </summary>
         public double MM_WGTPER { get; set; }
         public string MM_DESC { get; set; }
@@ -49,7 +49,7 @@ namespace HR.BO.CC
         public string Remark { get; set; }
 
         /// <summary>
-        /// Both start at 0; the shown code does not say whether 0 means no limit.
+        /// Both start at 0; this class does not say whether 0 means no limit.
         /// </summary>
         public int MaxLength { get; set; } = 0;
         public int Precision { get; set; } = 0;

@@ -24,7 +24,7 @@ namespace HR.BO.CC
         public string GroupAccNo4 { get; set; } = string.Empty;
         public string GroupAccNo5 { get; set; } = string.Empty;
         /// <summary>
-        /// Both an active flag and a retire flag exist; the shown code does not link them.
+        /// Both an active flag and a retire flag exist; this class does not link them.
         /// </summary>
         public byte? IsActive { get; set; } = 0;
         public int? maxbudcount { get; set; } = 0;
