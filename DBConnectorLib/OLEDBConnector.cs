@@ -48,8 +48,7 @@ namespace DBConnectorLib
         /// </summary>
         public int queryTimeOut { get; set; } = 300;
         /// <summary>
-        /// Applied by most execution paths; FillSchema and the ExecReader overload that takes a
-        /// behavior leave the command at its default type.
+        /// Applied to every command this instance builds.
         /// </summary>
         public CommandType commandType { get; set; } = CommandType.Text;
         private string _logPath = string.Empty;
