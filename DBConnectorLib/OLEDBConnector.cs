@@ -92,7 +92,7 @@ namespace DBConnectorLib
                         // The cast throws InvalidCastException when the caller passes a collection
                         // from another provider; only OLE DB parameter collections are accepted.
                         var tParaList = (OleDbParameterCollection)paraList;
-                        OleDbParameter np = new OleDbParameter();
+                        OleDbParameter defaultPara = new OleDbParameter();
                         for (int t = 0; t < paraList.Count; t++)
                         {
                             qMarkPos = 0;
@@ -111,7 +111,7 @@ namespace DBConnectorLib
                             // from the caller's parameter, so they are always the defaults of a
                             // new OleDbParameter. Every other property is copied from the caller's
                             // entry.
-                            tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                            tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                             // Parameter values are joined with a trailing comma only for the
                             // failure log; a null value appends nothing, so it shows as an empty
                             // slot.
@@ -159,7 +159,7 @@ namespace DBConnectorLib
                 if (paraList != null)
                 {
                     var tParaList = (OleDbParameterCollection)paraList;
-                    OleDbParameter np = new OleDbParameter();
+                    OleDbParameter defaultPara = new OleDbParameter();
                     for (int t = 0; t < paraList.Count; t++)
                     {
                         qMarkPos = 0;
@@ -169,7 +169,7 @@ namespace DBConnectorLib
                             cmdText = cmdText.Remove(qMarkPos, 1);
                             cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                         }
-                        tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                        tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                         sbParam.Append(tParaList[t].Value);
                         sbParam.Append(",");
                     }
@@ -208,7 +208,7 @@ namespace DBConnectorLib
                     if (paraList != null)
                     {
                         var tParaList = (OleDbParameterCollection)paraList;
-                        OleDbParameter np = new OleDbParameter();
+                        OleDbParameter defaultPara = new OleDbParameter();
                         for (int t = 0; t < paraList.Count; t++)
                         {
                             qMarkPos = 0;
@@ -218,7 +218,7 @@ namespace DBConnectorLib
                                 cmdText = cmdText.Remove(qMarkPos, 1);
                                 cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                             }
-                            tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                            tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                             sbParam.Append(tParaList[t].Value);
                             sbParam.Append(",");
                         }
@@ -264,7 +264,7 @@ namespace DBConnectorLib
                     if (paraList != null)
                     {
                         var tParaList = (OleDbParameterCollection)paraList;
-                        OleDbParameter np = new OleDbParameter();
+                        OleDbParameter defaultPara = new OleDbParameter();
                         for (int t = 0; t < paraList.Count; t++)
                         {
                             qMarkPos = 0;
@@ -274,7 +274,7 @@ namespace DBConnectorLib
                                 cmdText = cmdText.Remove(qMarkPos, 1);
                                 cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                             }
-                            tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                            tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                             sbParam.Append(tParaList[t].Value);
                             sbParam.Append(",");
                         }
@@ -378,7 +378,7 @@ namespace DBConnectorLib
                 if (paraList != null)
                 {
                     var tParaList = (OleDbParameterCollection)paraList;
-                    OleDbParameter np = new OleDbParameter();
+                    OleDbParameter defaultPara = new OleDbParameter();
                     for (int t = 0; t < paraList.Count; t++)
                     {
                         qMarkPos = 0;
@@ -388,7 +388,7 @@ namespace DBConnectorLib
                             cmdText = cmdText.Remove(qMarkPos, 1);
                             cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                         }
-                        this.transCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                        this.transCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                         sbParam.Append(tParaList[t].Value);
                         sbParam.Append(",");
                     }
@@ -423,7 +423,7 @@ namespace DBConnectorLib
                 if (paraList != null)
                 {
                     var tParaList = (OleDbParameterCollection)paraList;
-                    OleDbParameter np = new OleDbParameter();
+                    OleDbParameter defaultPara = new OleDbParameter();
                     for (int t = 0; t < paraList.Count; t++)
                     {
                         qMarkPos = 0;
@@ -433,7 +433,7 @@ namespace DBConnectorLib
                             cmdText = cmdText.Remove(qMarkPos, 1);
                             cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                         }
-                        this.transCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                        this.transCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                         sbParam.Append(tParaList[t].Value);
                         sbParam.Append(",");
                     }
@@ -466,7 +466,7 @@ namespace DBConnectorLib
                 if (paraList != null)
                 {
                     var tParaList = (OleDbParameterCollection)paraList;
-                    OleDbParameter np = new OleDbParameter();
+                    OleDbParameter defaultPara = new OleDbParameter();
                     for (int t = 0; t < paraList.Count; t++)
                     {
                         qMarkPos = 0;
@@ -476,7 +476,7 @@ namespace DBConnectorLib
                             cmdText = cmdText.Remove(qMarkPos, 1);
                             cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                         }
-                        this.transCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                        this.transCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                         sbParam.Append(tParaList[t].Value);
                         sbParam.Append(",");
                     }
@@ -521,7 +521,7 @@ namespace DBConnectorLib
                 if (paraList != null)
                 {
                     var tParaList = (OleDbParameterCollection)paraList;
-                    OleDbParameter np = new OleDbParameter();
+                    OleDbParameter defaultPara = new OleDbParameter();
                     for (int t = 0; t < paraList.Count; t++)
                     {
                         qMarkPos = 0;
@@ -531,7 +531,7 @@ namespace DBConnectorLib
                             cmdText = cmdText.Remove(qMarkPos, 1);
                             cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                         }
-                        this.transCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                        this.transCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                         sbParam.Append(tParaList[t].Value);
                         sbParam.Append(",");
                     }
@@ -571,7 +571,7 @@ namespace DBConnectorLib
                     if (paraList != null)
                     {
                         var tParaList = (OleDbParameterCollection)paraList;
-                        OleDbParameter np = new OleDbParameter();
+                        OleDbParameter defaultPara = new OleDbParameter();
                         for (int t = 0; t < paraList.Count; t++)
                         {
                             qMarkPos = 0;
@@ -581,7 +581,7 @@ namespace DBConnectorLib
                                 cmdText = cmdText.Remove(qMarkPos, 1);
                                 cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                             }
-                            tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                            tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                             sbParam.Append(tParaList[t].Value);
                             sbParam.Append(",");
                         }
@@ -665,7 +665,7 @@ namespace DBConnectorLib
                 if (paraList != null)
                 {
                     var tParaList = (OleDbParameterCollection)paraList;
-                    OleDbParameter np = new OleDbParameter();
+                    OleDbParameter defaultPara = new OleDbParameter();
                     for (int t = 0; t < paraList.Count; t++)
                     {
                         qMarkPos = 0;
@@ -675,7 +675,7 @@ namespace DBConnectorLib
                             cmdText = cmdText.Remove(qMarkPos, 1);
                             cmdText = cmdText.Insert(qMarkPos, paraList[t].ParameterName);
                         }
-                        tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, np.Precision, np.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
+                        tCmd.Parameters.Add(new OleDbParameter(paraList[t].ParameterName, GetOleDbType(tParaList[t].OleDbType), paraList[t].Size, paraList[t].Direction, paraList[t].IsNullable, defaultPara.Precision, defaultPara.Scale, paraList[t].SourceColumn, paraList[t].SourceVersion, paraList[t].Value));
                         sbParam.Append(tParaList[t].Value);
                         sbParam.Append(",");
                     }
