@@ -106,9 +106,9 @@ namespace DBConnectorLib
 
             try
             {
-                using (SqlConnection conn1 = new SqlConnection(mConnectionString))
+                using (SqlConnection conn = new SqlConnection(mConnectionString))
                 {
-                    SqlCommand myCommand = new SqlCommand(cmdText, conn1);
+                    SqlCommand myCommand = new SqlCommand(cmdText, conn);
 
                     myCommand.Parameters.Clear();
                     myCommand.CommandType = this.commandType;
@@ -846,8 +846,8 @@ namespace DBConnectorLib
                 transCmd.CommandText = cmdText;
                 // The adapter uses transCmd with its connection and transaction, so the fill sees
                 // uncommitted changes of the current transaction.
-                SqlDataAdapter _mySqlDataAdapter = new SqlDataAdapter(transCmd);
-                _mySqlDataAdapter.Fill(ds);
+                SqlDataAdapter myAdp = new SqlDataAdapter(transCmd);
+                myAdp.Fill(ds);
                 return ds;
             }
             catch (Exception e)
@@ -887,9 +887,9 @@ namespace DBConnectorLib
 
             try
             {
-                using (SqlConnection conn1 = new SqlConnection(mConnectionString))
+                using (SqlConnection conn = new SqlConnection(mConnectionString))
                 {
-                    SqlCommand myCommand = new SqlCommand(cmdText, conn1);
+                    SqlCommand myCommand = new SqlCommand(cmdText, conn);
 
                     myCommand.Parameters.Clear();
 
