@@ -1085,7 +1085,7 @@ namespace DBConnectorLib
             try
             {
                 // Always 1 on success; any failure is logged and rethrown.
-                int flag = 1;
+                int status = 1;
 
                 // Writes through the connection and transaction opened by BeginTrans, so the rows
                 // commit or roll back with the rest of the transaction. KeepIdentity keeps
@@ -1106,7 +1106,7 @@ namespace DBConnectorLib
                     objBulkWrt.WriteToServer(dt);
                 }
 
-                return flag;
+                return status;
             }
             catch (Exception e)
             {
@@ -1134,7 +1134,7 @@ namespace DBConnectorLib
         public int BulkUpdateTrans(string destinationTableName, Dictionary<string, string> columns, DataTable dt, string destinationTableAlias, string tempTableAlias, string condition)
         {
             // Always 1; failures surface as exceptions, not as this value.
-            int flag = 1;
+            int status = 1;
 
             StringBuilder sb = new StringBuilder();
             // The temp table name ends in a timestamp to a ten-thousandth of a second, e.g.
@@ -1204,7 +1204,7 @@ namespace DBConnectorLib
                 
             }
 
-            return flag;
+            return status;
         }
     }
 }
