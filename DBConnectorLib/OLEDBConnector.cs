@@ -704,9 +704,7 @@ namespace DBConnectorLib
         {
             try
             {
-                int retResult = 1;
-
-                return retResult;
+                return 1;
             }
             catch (Exception ex)
             {
@@ -721,9 +719,7 @@ namespace DBConnectorLib
         /// </summary>
         public int BulkUpdateTrans (string destinationTableName, Dictionary<string, string> columns, DataTable dt, string destinationTableAlias, string tempTableAlias, string condition)
         {
-            int retResult = 1;
-
-            return retResult;
+            return 1;
         }
     }
 }
