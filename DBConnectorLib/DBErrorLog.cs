@@ -43,21 +43,21 @@ namespace DBConnectorLib
         {
             // A missing file counts as empty, so the first entry of the day starts a new array.
             string oldFile = File.Exists(ErrFile) ? File.ReadAllText(ErrFile) : "";
-            var obj = new Dictionary<string, string>
+            var entry = new Dictionary<string, string>
             {
-                { "UserMsg", Convert.ToString(userMsg ?? "") },
+                { "UserMsg", userMsg ?? "" },
                 { "UserCode", "" },
                 { "IP", "N.A" },
-                { "Type", Convert.ToString(myType?.FullName ?? "") },
-                { "SpineExceptionType", Convert.ToString(exceptionAt.ToString() ?? "") },
-                { "exMsg", Convert.ToString(ex.Message ?? "") },
-                { "exSource", Convert.ToString(ex.Source ?? "") },
-                { "exStackTrace", Convert.ToString(ex.StackTrace ?? "") },
+                { "Type", myType?.FullName ?? "" },
+                { "SpineExceptionType", exceptionAt.ToString() },
+                { "exMsg", ex.Message ?? "" },
+                { "exSource", ex.Source ?? "" },
+                { "exStackTrace", ex.StackTrace ?? "" },
                 { "Date", string.Format("{0:dd-MMM-yyyy}", DateTime.Now) },
                 { "Time", string.Format("{0:hh:mm tt}", DateTime.Now) }
             };
 
-            string newLog = JsonSerializer.Serialize(obj);
+            string newLog = JsonSerializer.Serialize(entry);
             // Strips the outer brackets so the existing entries can be rejoined with the new entry
             // inside a single array.
             oldFile = oldFile.Trim().Length > 0 ? oldFile.Trim().TrimStart('[').TrimEnd(']') : "";
