@@ -167,10 +167,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql DataAdapter].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 throw e;
             }
         }
@@ -239,10 +239,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql Execute-Reader].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 // No reader holds the connection, so it is released here.
                 cmd?.Connection?.Dispose();
                 throw e;
@@ -312,10 +312,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql Execute Non Query].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 throw e;
             }
             finally
@@ -393,10 +393,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql Execute Scalar].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 throw e;
             }
             finally
@@ -538,10 +538,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql Execute Non Query - Transaction].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 throw e;
             }
         }
@@ -604,10 +604,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql Execute Scalar - Transaction].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 throw e;
             }
         }
@@ -673,10 +673,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql Execute-Reader - Transaction].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 throw e;
             }
         }
@@ -853,10 +853,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [MySql DataAdapter].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 throw e;
             }
         }
@@ -942,10 +942,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql DataAdapter].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 throw e;
             }
         }
@@ -1063,10 +1063,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql Execute-Reader].\n" + cmdText + "\n" + tmpPara.ToString(); ;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 // No reader holds the connection, so it is released here.
                 cmd?.Connection?.Dispose();
                 throw e;
@@ -1111,10 +1111,10 @@ namespace DBConnectorLib
             catch (Exception e)
             {
                 //Error Log
-                Type Namespace = Type.GetType(MYNAMESPACE);
+                Type connectorType = Type.GetType(MYNAMESPACE);
 
                 string errorMessage = "Query fail to execute [Sql Bulk Insert - Transaction].\n" + destinationTableName;
-                DBErrorLog.Exception(errorMessage, e, Namespace, DBErrorLog.ExceptionAt.DataAccess, _logPath);
+                DBErrorLog.Exception(errorMessage, e, connectorType, DBErrorLog.ExceptionAt.DataAccess, _logPath);
                 // A bare throw keeps the original stack trace, unlike the throw e used in the
                 // other methods.
                 throw;
