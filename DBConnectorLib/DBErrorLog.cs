@@ -24,13 +24,13 @@ namespace DBConnectorLib
                 // One file per day, e.g. 05032024.err for 5 March 2024.
                 string ErrorFileName = string.Format("{0:ddMMyyyy}", DateTime.Now) + ".err";
 
-                string FilePath = Path.Combine(filePath, errorDir);
-                string ErrFile = Path.Combine(FilePath, ErrorFileName);
+                string ErrorDirPath = Path.Combine(filePath, errorDir);
+                string ErrFile = Path.Combine(ErrorDirPath, ErrorFileName);
 
                 // Directory create - if not exists
-                if (!Directory.Exists(FilePath))
+                if (!Directory.Exists(ErrorDirPath))
                 {
-                    Directory.CreateDirectory(FilePath);
+                    Directory.CreateDirectory(ErrorDirPath);
                 }
 
                 // Rewrites the whole daily file with the old entries plus the new one, so the file
