@@ -4,7 +4,7 @@
  * comment above it names the files that use it.
  */
 
-// Atten/AttenSergvices.cs, Atten/ShiftSetting.cs
+// Atten/RecalcAttendance.cs, Atten/ShiftSetting.cs
 namespace HR.BO.Auth
 {
     internal static class NamespaceDoc
@@ -20,7 +20,7 @@ namespace HR.BO.Core
     }
 }
 
-// RE/JD.cs, RE/Modports.cs, RE/Vacancy_SM.cs
+// RE/JD.cs, RE/Recruitment.cs, RE/Vacancy_SM.cs
 namespace HR.BO.DataUtilities
 {
     internal static class NamespaceDoc
@@ -36,7 +36,7 @@ namespace HR.BO.EmployeeEntity
     }
 }
 
-// Atten/AttenSergvices.cs, Atten/ShiftSetting.cs
+// Atten/RecalcAttendance.cs, Atten/ShiftSetting.cs
 namespace HR.BO.ESS
 {
     internal static class NamespaceDoc
@@ -84,7 +84,7 @@ namespace HR.BO.Payroll
     }
 }
 
-// Atten/AttenSergvices.cs
+// Atten/RecalcAttendance.cs
 namespace HR.BO.SelfService.ESS
 {
     internal static class NamespaceDoc
@@ -92,7 +92,7 @@ namespace HR.BO.SelfService.ESS
     }
 }
 
-// Atten/AttenSergvices.cs
+// Atten/RecalcAttendance.cs
 namespace HR.BO.SuccessionPlan
 {
     internal static class NamespaceDoc

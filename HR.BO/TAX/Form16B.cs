@@ -18,7 +18,7 @@ namespace HR.BO.Tax
         /// <summary>
         /// Same pattern as the DisplayFormat attributes below.
         /// </summary>
-        private const string DisplayDateFormat = "{0:dd-MMM-yyyy}";
+        private const string DateDisplayFormat = "{0:dd-MMM-yyyy}";
 
         /// <summary>
         /// Shown as day, short month and four-digit year when rendered through the display format.
