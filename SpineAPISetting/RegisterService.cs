@@ -84,21 +84,21 @@ namespace SpineAPISetting
 
                         // Capture output data
                         string output = "";
-                        proc.OutputDataReceived += (s, i) =>
+                        proc.OutputDataReceived += (s, outputArgs) =>
                         {
                             // Output arrives line by line; the non-blank lines sc.exe prints are
                             // kept for the report once it exits. Blank lines and the null that
                             // marks end of stream are ignored.
-                            if (!string.IsNullOrWhiteSpace(i.Data))
+                            if (!string.IsNullOrWhiteSpace(outputArgs.Data))
                             {
-                                output += " " + i.Data;
+                                output += " " + outputArgs.Data;
                             }
                         };
-                        proc.ErrorDataReceived += (s, erre) =>
+                        proc.ErrorDataReceived += (s, errorArgs) =>
                         {
-                            if (!string.IsNullOrWhiteSpace(erre.Data))
+                            if (!string.IsNullOrWhiteSpace(errorArgs.Data))
                             {
-                                var message = "[ERROR] " + erre.Data;
+                                var message = "[ERROR] " + errorArgs.Data;
                                 MessageBox.Show("Service Registration Error", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                                 writeTransferLog("## Service Not Registered, " + message + " ##");
                             }
@@ -534,7 +534,7 @@ namespace SpineAPISetting
 
         #endregion
 
-        #region Old Fuctions
+        #region Old Functions
 
         /// <summary>
         /// Copies an existing file to a location the user picks. An empty path returns silently,
